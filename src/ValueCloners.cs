@@ -17,7 +17,7 @@ namespace FlatSharp.Compiler.Generated
     /// looked up at run time, so a new stored type needs its own overload here before callers can
     /// clone it.
     /// </summary>
-    static class ValueCloners
+    static class CloneHelpers
     {
         /// <summary>
         /// A struct is copied when passed and again when returned, so handing back the parameter

@@ -271,7 +271,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
 
             static TableMetadata()
             {
-                @values = new TableFieldContext(@"Unity.Mathematics.Tables.ArrayOfBool3x3.values", isDeprecated: false, hasInlining: false);
+                @values = new TableFieldContext(@"Unity.Mathematics.Tables.ArrayOfBool3x3.values", false, false);
             }
         }
     }

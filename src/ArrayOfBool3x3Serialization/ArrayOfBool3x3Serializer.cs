@@ -5,7 +5,6 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
     using global::FlatSharp;
     using global::FlatSharp.Internal;
 
-    using InlineAttribute = global::FlatSharp.Attributes.FlatBufferInlineAttribute;
     using global::Unity.Mathematics;
 
     internal class ArrayOfBool3x3Serializer : FlatSharp.Internal.IGeneratedSerializer<global::Unity.Mathematics.Tables.ArrayOfBool3x3>

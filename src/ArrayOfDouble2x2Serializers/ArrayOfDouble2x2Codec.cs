@@ -107,7 +107,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2x2Serializers
             public static readonly global::FlatSharp.Internal.TableFieldContext values;
             static tableMetadata_fbb9c3aee13d481ea119f50b70e46073()
             {
-                values = new global::FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.ArrayOfDouble2x2.values", isDeprecated: false, isShared: false);
+                values = new global::FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.ArrayOfDouble2x2.values", false, false);
             }
         }
 

@@ -46,8 +46,7 @@ internal static class ArrayOfDouble4Serializer {
         // after them.
         writeOffset = tableStart + 4;
         const int vtableLength = 6;
-        System.Span<byte> vtable;
-        vtable = stackalloc byte[vtableLength];
+        System.Span<byte> vtable = stackalloc byte[vtableLength];
         int __values;
         System.Collections.Generic.IList<global::Unity.Mathematics.double4> valuesItem;
         valuesItem = value.values;

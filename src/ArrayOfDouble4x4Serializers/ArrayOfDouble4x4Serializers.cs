@@ -10,7 +10,6 @@ using System.Diagnostics;
 using FlatSharp;
 using FlatSharp.Internal;
 using FlatSharp.Attributes;
-using FlatSharp.Unsafe;
 
 namespace FlatSharp.Compiler.Generated.ArrayOfDouble4x4Serializers
 {

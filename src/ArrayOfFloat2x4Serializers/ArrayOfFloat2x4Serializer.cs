@@ -10,7 +10,6 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat2x4Serializers
     using global::FlatSharp;
     using global::FlatSharp.Attributes;
     using global::FlatSharp.Internal;
-    using global::FlatSharp.Unsafe;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Diagnostics;
 
@@ -28,7 +27,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat2x4Serializers
             {
                 // Context passed to the vector parser so it can name the field by its full schema
                 // name.
-                values = new TableFieldContext("Unity.Mathematics.Tables.ArrayOfFloat2x4.values", isVector: false, sortedVector: false);
+                values = new TableFieldContext("Unity.Mathematics.Tables.ArrayOfFloat2x4.values", false, false);
             }
         }
 

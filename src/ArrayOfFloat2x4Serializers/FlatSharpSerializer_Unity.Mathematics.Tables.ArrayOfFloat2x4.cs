@@ -10,7 +10,6 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat2x4Serializers
     using global::FlatSharp;
     using global::FlatSharp.Attributes;
     using global::FlatSharp.Internal;
-    using global::FlatSharp.Unsafe;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Diagnostics;
 
@@ -97,5 +96,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat2x4Serializers
         public global::Unity.Mathematics.Tables.ArrayOfFloat2x4 ParseProgressive<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer => ArrayOfFloat2x4Serializer.Parse_Progressive<TInputBuffer>(buffer, args.Offset, args.DepthLimit);
 
         public global::Unity.Mathematics.Tables.ArrayOfFloat2x4 ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer => ArrayOfFloat2x4Serializer.Parse_Lazy<TInputBuffer>(buffer, args.Offset, args.DepthLimit);
+
+        public global::Unity.Mathematics.Tables.ArrayOfFloat2x4 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer => throw new NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
     }
 }

@@ -23,7 +23,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3Codecs
         {
             // The 11 bytes cover the 4-byte vtable offset, up to 3 bytes of padding to 4-align the
             // field slot, and the 4-byte field offset.
-            var tableStart = context.AllocateSpace(tableSize: 11, tableAlignment: 4);
+            var tableStart = context.AllocateSpace(11, 4);
             global::FlatSharp.Internal.SpanWriterExtensions.WriteUOffset(spanWriter, span, offset, tableStart);
             var vtableLocation = tableStart + sizeof(int);
             var vtableSize = 6;

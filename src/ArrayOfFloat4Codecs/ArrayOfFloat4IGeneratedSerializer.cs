@@ -10,7 +10,6 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat4Codecs
     using FlatSharp;
     using FlatSharp.Attributes;
     using FlatSharp.Internal;
-    using FlatSharp.Unsafe;
     using global::System;
 
     /// <summary>
@@ -266,7 +265,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat4Codecs
                         // If the read throws, the mask bit stays unset and the next get tries
                         // again.
                         this.__index0Value = ReadIndex0Value(__buffer, __offset, __vtable, __remainingDepth);
-                        __mask0.CombineMask((byte)1);
+                        global::FlatSharp.Internal.SerializationHelpers.CombineMask(ref __mask0, (byte)1);
                     }
 
                     return this.__index0Value;

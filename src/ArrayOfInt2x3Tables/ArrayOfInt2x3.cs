@@ -301,7 +301,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt2x3Tables
 			
 			static tableMetadata_929fb2ce457e419197257fc1958e1a21()
 			{
-				values = new FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.ArrayOfInt2x3.values", required: false, sharedString: false);
+				values = new FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.ArrayOfInt2x3.values", false, false);
 			}
 		}
 	}

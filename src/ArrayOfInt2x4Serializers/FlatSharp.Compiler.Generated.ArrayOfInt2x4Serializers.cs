@@ -38,7 +38,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt2x4Serializers
                 var __tailOffset = __tableStart + 4;
                 // The vtable is three ushorts: vtable length, table length, and one slot for field
                 // index 0.
-                var ___virtualTable = new Span<byte>(stackalloc byte[6]);
+                Span<byte> ___virtualTable = stackalloc byte[6];
                 int __vTableLength = 6;
 
                 // Write values - index 0

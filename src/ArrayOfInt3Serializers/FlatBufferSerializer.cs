@@ -131,6 +131,11 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3Serializers
             return ArrayOfInt3Serializer.Parse_Progressive(buffer, args.Offset, args.DepthLimit);
         }
 
+        public Unity.Mathematics.Tables.ArrayOfInt3 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        {
+            throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+        }
+
         public Unity.Mathematics.Tables.ArrayOfInt3 ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {                                                                
             return ArrayOfInt3Serializer.Parse_Lazy(buffer, args.Offset, args.DepthLimit);

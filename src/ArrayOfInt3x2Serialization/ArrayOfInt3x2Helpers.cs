@@ -40,8 +40,8 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3x2Serialization
             // Worst case for the table: the 4-byte vtable offset, up to 3 padding bytes to align
             // the field, and the 4-byte list offset, so 4 + 3 + 4 = 11.
             int unalignedAddress = context.AllocateSpace(
-                claimedBytes: 11,
-                alignmentBytes: 4);
+                11,
+                4);
 
             // Writes the parent's reference to this table first; the table body follows at
             // unalignedAddress.

@@ -17,7 +17,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt3x3Serializers
 			// every listed input buffer type for each parse mode. A buffer type not listed here
 			// gets no instantiation forced for it.
 			this.Write<global::FlatSharp.ISpanWriter>(default!, new byte[10], default!, default!);
-			this.Write<global::FlatSharp.Internal.SpanWriter>(default!, new byte[10], default!, default!);
+			this.Write<global::FlatSharp.SpanWriter>(default!, new byte[10], default!, default!);
 			global::FlatSharp.Internal.GeneratedSerializerParseArguments __parseArgs;
 			__parseArgs = default;
 			this.ParseLazy<global::FlatSharp.IInputBuffer>(default!, __parseArgs);

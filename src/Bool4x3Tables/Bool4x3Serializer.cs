@@ -7,7 +7,6 @@ namespace FlatSharp.Compiler.Generated.Bool4x3Tables {
     using System.Runtime.InteropServices;
     using FlatSharp;
     using FlatSharp.Internal;
-    using static FlatSharp.Internal.FlatBufferConstants;
 
     /// <summary>
     /// Fixed-size 4x3 boolean matrix written to and read from the buffer as 12 raw bytes, with no

@@ -10,7 +10,6 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Tables {
     using System.Runtime.CompilerServices;
     using FlatSharp;
     using FlatSharp.Internal;
-    using static FlatSharp.Internal.FlatBufferConstants;
 
     internal static class ArrayOfBool4x4Serializer
     {
@@ -323,9 +322,9 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Tables {
         [ExcludeFromCodeCoverage]
         public void __AotHelper()
         {
-            Write<FlatSharp.Internal.ISpanWriter>(default, Array.Empty<byte>(), default, default);
-            Write<FlatSharp.Internal.SpanWriter>(default, Array.Empty<byte>(), default, default);
-            ParseLazy<FlatSharp.Internal.IInputBuffer>(default, default);
+            Write<FlatSharp.ISpanWriter>(default, Array.Empty<byte>(), default, default);
+            Write<FlatSharp.SpanWriter>(default, Array.Empty<byte>(), default, default);
+            ParseLazy<FlatSharp.IInputBuffer>(default, default);
             MemoryInputBuffer __inputBuffer1 = new();
             ParseLazy<FlatSharp.MemoryInputBuffer>(__inputBuffer1, default);
             ReadOnlyMemoryInputBuffer __inputBuffer2 = new();
@@ -334,7 +333,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Tables {
             ParseLazy<FlatSharp.ArrayInputBuffer>(__inputBuffer3, default);
             ArraySegmentInputBuffer __inputBuffer4 = new();
             ParseLazy<FlatSharp.ArraySegmentInputBuffer>(__inputBuffer4, default);
-            ParseProgressive<FlatSharp.Internal.IInputBuffer>(default, default);
+            ParseProgressive<FlatSharp.IInputBuffer>(default, default);
             MemoryInputBuffer __inputBuffer6 = new();
             ParseProgressive<FlatSharp.MemoryInputBuffer>(__inputBuffer6, default);
             ReadOnlyMemoryInputBuffer __inputBuffer7 = new();
@@ -343,7 +342,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Tables {
             ParseProgressive<FlatSharp.ArrayInputBuffer>(__inputBuffer8, default);
             ArraySegmentInputBuffer __inputBuffer9 = new();
             ParseProgressive<FlatSharp.ArraySegmentInputBuffer>(__inputBuffer9, default);
-            ParseGreedy<FlatSharp.Internal.IInputBuffer>(default, default);
+            ParseGreedy<FlatSharp.IInputBuffer>(default, default);
             MemoryInputBuffer __inputBuffer11 = new();
             ParseGreedy<FlatSharp.MemoryInputBuffer>(__inputBuffer11, default);
             ReadOnlyMemoryInputBuffer __inputBuffer12 = new();
@@ -352,7 +351,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Tables {
             ParseGreedy<FlatSharp.ArrayInputBuffer>(__inputBuffer13, default);
             ArraySegmentInputBuffer __inputBuffer14 = new();
             ParseGreedy<FlatSharp.ArraySegmentInputBuffer>(__inputBuffer14, default);
-            ParseGreedyMutable<FlatSharp.Internal.IInputBuffer>(default, default);
+            ParseGreedyMutable<FlatSharp.IInputBuffer>(default, default);
             MemoryInputBuffer __inputBuffer16 = new();
             ParseGreedyMutable<FlatSharp.MemoryInputBuffer>(__inputBuffer16, default);
             ReadOnlyMemoryInputBuffer __inputBuffer17 = new();

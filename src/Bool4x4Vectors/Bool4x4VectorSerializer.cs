@@ -11,7 +11,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
             return 7 + checked(16 * ((global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>)value).Count);
         }
 
-        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> value, int offset, global::FlatSharp.Internal.SerializationContext context) where TSpanWriter : global::FlatSharp.Internal.ISpanWriter
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> value, int offset, global::FlatSharp.Internal.SerializationContext context) where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             // A null list throws here, before any space is allocated or written.
             int count = ((global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>)value).Count;
@@ -58,7 +58,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : global::FlatSharp.Internal.IInputBuffer
+        internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // The field at offset holds a uoffset relative to its own position. Adding it gives
             // the start of the vector, where the 4-byte count sits.
@@ -66,13 +66,13 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : global::FlatSharp.Internal.IInputBuffer
+        internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return new GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_Progressive<TInputBuffer>(buffer, offset + global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset), remainingDepth, fieldContext);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
-        internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : global::FlatSharp.Internal.IInputBuffer
+        internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return new GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_GreedyMutable<TInputBuffer>(buffer, offset + global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset), remainingDepth, fieldContext);
         }
@@ -83,7 +83,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
         /// long as the view is used.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Lazy [ bool4x4 ], Count = {Count}")]
-        internal sealed class GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IEnumerable<global::Unity.Mathematics.bool4x4>, global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IReadOnlyCollection<global::Unity.Mathematics.bool4x4>, global::FlatSharp.Internal.IFlatBufferDeserializedVector where TInputBuffer : global::FlatSharp.Internal.IInputBuffer
+        internal sealed class GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IEnumerable<global::Unity.Mathematics.bool4x4>, global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IReadOnlyCollection<global::Unity.Mathematics.bool4x4>, global::FlatSharp.Internal.IFlatBufferDeserializedVector where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private readonly int offset;
 
@@ -202,7 +202,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
                 return global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector<bool>();
             }
 
-            global::FlatSharp.Internal.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
+            global::FlatSharp.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
 
             int global::FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize => 16;
 
@@ -226,7 +226,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
         /// not touch the buffer.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("Progressive [ bool4x4 ], Count = {Count}")]
-        internal sealed class GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IEnumerable<global::Unity.Mathematics.bool4x4>, global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IReadOnlyCollection<global::Unity.Mathematics.bool4x4>, global::FlatSharp.Internal.IFlatBufferDeserializedVector where TInputBuffer : global::FlatSharp.Internal.IInputBuffer
+        internal sealed class GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IEnumerable<global::Unity.Mathematics.bool4x4>, global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IReadOnlyCollection<global::Unity.Mathematics.bool4x4>, global::FlatSharp.Internal.IFlatBufferDeserializedVector where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private const uint ChunkSize = 32u;
 
@@ -423,7 +423,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
                 return global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector<bool>();
             }
 
-            global::FlatSharp.Internal.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
+            global::FlatSharp.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
 
             int global::FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize => 16;
 
@@ -456,7 +456,7 @@ namespace FlatSharp.Compiler.Generated.Bool4x4Vectors
         /// no buffer offsets.
         /// </summary>
         [System.Diagnostics.DebuggerDisplay("GreedyMutable [ bool4x4 ], Count = {Count}")]
-        internal sealed class GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IEnumerable<global::Unity.Mathematics.bool4x4>, global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IReadOnlyCollection<global::Unity.Mathematics.bool4x4> where TInputBuffer : global::FlatSharp.Internal.IInputBuffer
+        internal sealed class GeneratedVector_2f5e51afb78a2db0e5f5fdee881f996c_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.ICollection<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IEnumerable<global::Unity.Mathematics.bool4x4>, global::System.Collections.IEnumerable, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.bool4x4>, global::System.Collections.Generic.IReadOnlyCollection<global::Unity.Mathematics.bool4x4> where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private readonly global::FlatSharp.Internal.TableFieldContext fieldContext;
 

@@ -7,7 +7,6 @@ using System.Buffers;
 using FlatSharp;
 using FlatSharp.Internal;
 using FlatSharp.Attributes;
-using FlatSharp.Unsafe;
 
 namespace FlatSharp.Compiler.Generated.Double4x3Serializers
 {

@@ -24,7 +24,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             global::System.Span<byte> span,
             global::System.Collections.Generic.IList<global::Unity.Mathematics.float2> value,
             int offset,
-            global::FlatSharp.Internal.SerializationContext context) where TSpanWriter : global::ISpanWriter
+            global::FlatSharp.Internal.SerializationContext context) where TSpanWriter : global::FlatSharp.ISpanWriter
         {
             int count = value.Count;
             // The first 4 bytes at itemOffset hold the count, and the items follow with an 8-byte
@@ -79,7 +79,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.float2> Parse_Lazy<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext)
-            where TInputBuffer : global::IInputBuffer
+            where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             // The stored offset is relative to where it sits, so adding the field offset gives the
             // absolute position of the count prefix.
@@ -92,7 +92,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
 
         [global::System.Diagnostics.DebuggerDisplayAttribute("Lazy [ float2 ], Count = {Count}")]
         internal sealed class GeneratedVector_57f03b3a195273236bd3767c270ccdba_Lazy<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.float2>, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.float2>, global::FlatSharp.Internal.IFlatBufferDeserializedVector
-            where TInputBuffer : global::IInputBuffer
+            where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private readonly int offset;
             private readonly int count;
@@ -130,7 +130,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             }
 
             public int Count => count;            
-            public global::FlatBufferDeserializationOption DeserializationOption => global::FlatBufferDeserializationOption.Lazy;
+            public global::FlatSharp.FlatBufferDeserializationOption DeserializationOption => global::FlatSharp.FlatBufferDeserializationOption.Lazy;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.float2 SafeParseItem(int index)
@@ -211,7 +211,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
                 return global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             }
 
-            global::IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
+            global::FlatSharp.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
 
             /// <summary>
             /// This value must match the 8-byte stride used in UnsafeParseItem and OffsetOf.
@@ -238,7 +238,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.float2> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext)
-            where TInputBuffer : global::IInputBuffer
+            where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return new GeneratedVector_57f03b3a195273236bd3767c270ccdba_Progressive<TInputBuffer>(
                 buffer,
@@ -249,7 +249,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
 
         [global::System.Diagnostics.DebuggerDisplayAttribute("Progressive [ float2 ], Count = {Count}")]
         internal sealed class GeneratedVector_57f03b3a195273236bd3767c270ccdba_Progressive<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.float2>, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.float2>, global::FlatSharp.Internal.IFlatBufferDeserializedVector
-            where TInputBuffer : global::IInputBuffer
+            where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             /// <summary>
             /// The number of items parsed and cached together on the first access to any one of
@@ -290,7 +290,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             }
 
             public int Count => this.count;
-            public global::FlatBufferDeserializationOption DeserializationOption => global::FlatBufferDeserializationOption.Progressive;
+            public global::FlatSharp.FlatBufferDeserializationOption DeserializationOption => global::FlatSharp.FlatBufferDeserializationOption.Progressive;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static void GetAddress(uint index, out uint rowIndex, out uint colIndex)
@@ -440,7 +440,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
                 return global::FlatSharp.Internal.FSThrow.NotMutable_DeserializedVector();
             }
 
-            global::IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
+            global::FlatSharp.IInputBuffer global::FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => buffer;
 
             /// <summary>
             /// This value must match the 8-byte stride used in CreateRow and OffsetOf.
@@ -467,7 +467,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.float2> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext)
-            where TInputBuffer : global::IInputBuffer
+            where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return new GeneratedVector_57f03b3a195273236bd3767c270ccdba_GreedyMutable<TInputBuffer>(
                 buffer,
@@ -478,7 +478,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
 
         [global::System.Diagnostics.DebuggerDisplayAttribute("GreedyMutable [ float2 ], Count = {Count}")]
         internal sealed class GeneratedVector_57f03b3a195273236bd3767c270ccdba_GreedyMutable<TInputBuffer> : global::System.Collections.Generic.IList<global::Unity.Mathematics.float2>, global::System.Collections.Generic.IReadOnlyList<global::Unity.Mathematics.float2>
-            where TInputBuffer : global::IInputBuffer
+            where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             private readonly global::FlatSharp.Internal.TableFieldContext fieldContext;
             private readonly global::System.Collections.Generic.List<global::Unity.Mathematics.float2> list;
@@ -527,7 +527,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             /// replacing items.
             /// </summary>
             public bool IsReadOnly => false;
-            public global::FlatBufferDeserializationOption DeserializationOption => global::FlatBufferDeserializationOption.GreedyMutable;
+            public global::FlatSharp.FlatBufferDeserializationOption DeserializationOption => global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable;
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.float2 GetItem(int index)

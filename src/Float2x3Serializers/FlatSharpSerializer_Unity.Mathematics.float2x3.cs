@@ -10,7 +10,6 @@ namespace FlatSharp.Compiler.Generated.Float2x3Serializers
     using global::FlatSharp;
     using global::FlatSharp.Attributes;
     using global::FlatSharp.Internal;
-    using global::FlatSharp.Unsafe;
     using global::System.Diagnostics.CodeAnalysis;
     using global::System.Diagnostics;
 

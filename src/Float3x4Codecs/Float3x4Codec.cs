@@ -8,7 +8,6 @@ namespace FlatSharp.Compiler.Generated.Float3x4Codecs
     using FlatSharp;
     using FlatSharp.Attributes;
     using FlatSharp.Internal;
-    using FlatSharp.Unsafe;
     using global::System;
 
     /// <summary>

@@ -380,6 +380,11 @@ namespace FlatSharp.Compiler.Generated.Float4x4Serializers
             return Float4x4Serializer.Parse_Progressive<TInputBuffer>(buffer, args.Offset, args.DepthLimit);
         }
 
+        public Unity.Mathematics.Tables.SingleFloat4x4 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        {
+            throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+        }
+
         public Unity.Mathematics.Tables.SingleFloat4x4 ParseLazy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return Float4x4Serializer.Parse_Lazy<TInputBuffer>(buffer, args.Offset, args.DepthLimit);

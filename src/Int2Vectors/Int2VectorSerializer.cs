@@ -218,7 +218,7 @@ namespace FlatSharp.Compiler.Generated.Int2Vectors
                 return FSThrow.NotMutable_DeserializedVector();
             }
 
-            FlatSharp.Internal.IInputBuffer FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => this.buffer;
+            FlatSharp.IInputBuffer FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => this.buffer;
 
             int FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize => 8;
 
@@ -441,7 +441,7 @@ namespace FlatSharp.Compiler.Generated.Int2Vectors
                 return FSThrow.NotMutable_DeserializedVector();
             }
 
-            FlatSharp.Internal.IInputBuffer FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => this.buffer;
+            FlatSharp.IInputBuffer FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer => this.buffer;
 
             int FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize => 8;
 

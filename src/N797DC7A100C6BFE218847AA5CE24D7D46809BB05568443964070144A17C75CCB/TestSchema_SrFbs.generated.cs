@@ -53,7 +53,7 @@ namespace FlatSharp.Compiler.Generated.N797DC7A100C6BFE218847AA5CE24D7D46809BB05
 
         public int GetMaxSize(Unity.Mathematics.Tables.ArrayOfBool2x2 root)
         {
-            return default
+            return 0
                 + ArrayOfBool2x2Serialization.GetMaxSize(root);
         }
 

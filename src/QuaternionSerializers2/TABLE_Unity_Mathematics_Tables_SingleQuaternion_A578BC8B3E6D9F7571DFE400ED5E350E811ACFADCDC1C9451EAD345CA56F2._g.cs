@@ -294,7 +294,7 @@ namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
         /// </summary>
         private static class tableMetadata_d4105913c44c493bb87cbd0769896676
         {
-            public static readonly FlatSharp.Internal.TableFieldContext value = new("Unity.Mathematics.Tables.SingleQuaternion.value", required: false, deprecated: false);
+            public static readonly FlatSharp.Internal.TableFieldContext value = new("Unity.Mathematics.Tables.SingleQuaternion.value", false, false);
         }
     }
 }

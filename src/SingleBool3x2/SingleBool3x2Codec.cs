@@ -285,7 +285,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool3x2
         private static class tableMetadata_f3bc34d6bae946eaa741d25e14730d6b
         {
             public static readonly FlatSharp.Internal.TableFieldContext value = 
-                            new FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.SingleBool3x2.value", required: false, sharedString: false);
+                            new FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.SingleBool3x2.value", false, false);
         }
     }
 }

@@ -21,7 +21,7 @@ internal static class SingleDouble2x3Codec // Unity_Mathematics_Tables_SingleDou
         static tableMetadata_10923c7ff8904872aa40f386b7e9eef5()
         {
             {
-                value = new("Unity.Mathematics.Tables.SingleDouble2x3.value", isDeprecated: false, fieldNameMatchesForceWriteName: false);
+                value = new("Unity.Mathematics.Tables.SingleDouble2x3.value", false, false);
             }
         }
     }
@@ -234,6 +234,11 @@ internal partial class SingleDouble2x3Serializer : global::FlatSharp.Internal.IG
     #endregion ParseProgressive
 
     #region ParseLazy
+
+    public global::Unity.Mathematics.Tables.SingleDouble2x3 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
+    {
+        throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+    }
 
     public global::Unity.Mathematics.Tables.SingleDouble2x3 ParseLazy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
     {

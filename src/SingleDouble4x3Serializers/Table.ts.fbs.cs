@@ -213,7 +213,7 @@ namespace FlatSharp.Compiler.Generated.SingleDouble4x3Serializers
             spanWriter.WriteUShort(vtableSpan, (ushort)usedTableSize, 2);
 
             // VTable finalization.
-            ushort vtableValue = context.FinishVTable(span, vtableSpan.Slice(0, vtableSize));
+            int vtableValue = context.FinishVTable(span, vtableSpan.Slice(0, vtableSize));
             // The table's first 4 bytes hold a signed distance to its vtable, so the vtable may
             // lie on either side of the table.
             spanWriter.WriteInt(span, tablePosition - vtableValue, tablePosition);

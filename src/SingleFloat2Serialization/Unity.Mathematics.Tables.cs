@@ -110,7 +110,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
             /// <summary>
             /// Shared by all instances of this reader. It only records the Lazy option.
             /// </summary>
-            private static readonly FlatSharp.Internal.FlatBufferDeserializationContext __CtorContext = new FlatSharp.Internal.FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
+            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
 
             private TInputBuffer __buffer;
             private int __offset;
@@ -184,7 +184,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
             /// <summary>
             /// Shared by all instances of this reader. It only records the Progressive option.
             /// </summary>
-            private static readonly FlatSharp.Internal.FlatBufferDeserializationContext __CtorContext = new FlatSharp.Internal.FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
+            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
 
             private TInputBuffer __buffer;
             private int __offset;
@@ -258,7 +258,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
             /// <summary>
             /// Shared by all instances of this reader. It only records the GreedyMutable option.
             /// </summary>
-            private static readonly FlatSharp.Internal.FlatBufferDeserializationContext __CtorContext = new FlatSharp.Internal.FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);
+            private static readonly FlatSharp.FlatBufferDeserializationContext __CtorContext = new FlatSharp.FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);
 
             private global::Unity.Mathematics.float2 __index0Value;
             
@@ -409,6 +409,11 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
         public global::Unity.Mathematics.Tables.SingleFloat2 ParseProgressive<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return SingleFloat2Codec.Parse_Progressive(buffer, args.Offset, args.DepthLimit);
+        }
+
+        public global::Unity.Mathematics.Tables.SingleFloat2 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        {
+            throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
         }
 
         public global::Unity.Mathematics.Tables.SingleFloat2 ParseLazy<TInputBuffer>(TInputBuffer buffer, in FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer

@@ -251,7 +251,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2x2Serializers {
 
             static tableMetadata_d9a4dabf1aef4187b10188ea560f06bb()
             {
-                value = new global::FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.SingleFloat2x2.value", isVector: false, sharedString: false);
+                value = new global::FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.SingleFloat2x2.value", false, false);
             }
         }
     }

@@ -273,7 +273,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat3Serializers {
 
         private static class tableMetadata_f5801f1a389140019ba5963f46c9bee9
         {
-            public static readonly TableFieldContext value = new TableFieldContext("Unity.Mathematics.Tables.SingleFloat3.value", isDeprecated: false, hasVirtualAccessor: false);
+            public static readonly TableFieldContext value = new TableFieldContext("Unity.Mathematics.Tables.SingleFloat3.value", false, false);
         }
     }
 

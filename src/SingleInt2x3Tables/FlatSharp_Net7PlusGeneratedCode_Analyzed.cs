@@ -374,6 +374,11 @@ namespace FlatSharp.Compiler.Generated.SingleInt2x3Tables {
             return SingleInt2x3Codec.Parse_Progressive(buffer, args.Offset, args.DepthLimit);
         }
         
+        public global::Unity.Mathematics.Tables.SingleInt2x3 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
+        {
+            throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+        }
+
         public global::Unity.Mathematics.Tables.SingleInt2x3 ParseLazy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : global::FlatSharp.IInputBuffer
         {
             return SingleInt2x3Codec.Parse_Lazy(buffer, args.Offset, args.DepthLimit);

@@ -80,6 +80,11 @@ namespace FlatSharp.Compiler.Generated.SingleInt3x3Serializers
             return global::FlatSharp.Compiler.Generated.SingleInt3x3Serializers.Int3x3TableSerializer.Parse_Progressive<TInputBuffer>(buffer, args.Offset, args.DepthLimit);
         }
     
+        public global::Unity.Mathematics.Tables.SingleInt3x3 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        {
+            throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+        }
+
         public global::Unity.Mathematics.Tables.SingleInt3x3 ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             return global::FlatSharp.Compiler.Generated.SingleInt3x3Serializers.Int3x3TableSerializer.Parse_Lazy<TInputBuffer>(buffer, args.Offset, args.DepthLimit);

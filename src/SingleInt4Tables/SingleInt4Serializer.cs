@@ -139,6 +139,11 @@ namespace FlatSharp.Compiler.Generated.SingleInt4Tables
             return FlatSharp.Compiler.Generated.SingleInt4Tables.SingleInt4Codec.Parse_Progressive<TInputBuffer>(buffer, args.Offset, args.DepthLimit);
         }
 
+        public global::Unity.Mathematics.Tables.SingleInt4 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in global::FlatSharp.Internal.GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
+        {
+            throw new System.NotImplementedException("Deserializer type 'Greedy' was excluded from generation at compile time.");
+        }
+
         /// <summary>
         /// The result reads from the buffer on every access, so the buffer must outlive it and stay
         /// unchanged.

@@ -283,7 +283,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt4x2Serializers
                 Justification = "Generated code.")]
         private static class tableMetadata_52d0d1904abd46cd81c59bd615e4805c
         {
-            public static readonly FlatSharp.Internal.TableFieldContext value = new FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.SingleInt4x2.value", false, false, default, default);
+            public static readonly FlatSharp.Internal.TableFieldContext value = new FlatSharp.Internal.TableFieldContext("Unity.Mathematics.Tables.SingleInt4x2.value", false, false);
         }
     }
 }

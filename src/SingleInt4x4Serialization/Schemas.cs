@@ -325,7 +325,7 @@ OnFlatSharpDeserialized(__CtorContext);
 
             static tableMetadata_9337f67c52284d0ba2e02a12c925b768()
             {
-                value = new TableFieldContext("Unity.Mathematics.Tables.SingleInt4x4.value", required: false, sortedByKey: false);
+                value = new TableFieldContext("Unity.Mathematics.Tables.SingleInt4x4.value", false, false);
             }
         }
         #endregion

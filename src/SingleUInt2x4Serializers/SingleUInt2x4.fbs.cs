@@ -7,7 +7,6 @@ namespace FlatSharp.Compiler.Generated.SingleUInt2x4Serializers
 {
     using global::FlatSharp.Compiler.Generated.Uint2x4Serializers;
     using global::FlatSharp.Internal;
-    using global::FlatSharp.TypeModel;
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:UnusedClassesAndStructures", Justification = "This class is an implementation detail which is accessed via reflection.")]
     internal class SingleUInt2x4Serializer : global::FlatSharp.Internal.IGeneratedSerializer<global::Unity.Mathematics.Tables.SingleUInt2x4>

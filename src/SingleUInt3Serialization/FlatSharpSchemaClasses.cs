@@ -233,7 +233,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3Serialization
 
         internal static class tableMetadata_31f80d46a03e4cf28e39e8ed1fe0b96d
         {
-            public static readonly TableFieldContext value = new TableFieldContext("Unity.Mathematics.Tables.SingleUInt3.value", valueTypeNullable: false, forceWrite: false);
+            public static readonly TableFieldContext value = new TableFieldContext("Unity.Mathematics.Tables.SingleUInt3.value", false, false);
         }
     }
 }

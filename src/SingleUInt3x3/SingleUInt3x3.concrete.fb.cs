@@ -252,7 +252,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x3
                 // this throws rather than returning a default matrix.
                 if (propertyOffset == 0)
                 {
-                    FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(tableMetadata_d3c5587b1f874845b2f40af4e3e74ea0.value.FieldName);
+                    FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(tableMetadata_d3c5587b1f874845b2f40af4e3e74ea0.value.FullName);
                 }
 
                 int valueOffset = offset + propertyOffset;
@@ -312,7 +312,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x3
                 int propertyOffset = vtable.OffsetOf(buffer, 0);
                 if (propertyOffset == 0)
                 {
-                    FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(tableMetadata_d3c5587b1f874845b2f40af4e3e74ea0.value.FieldName);
+                    FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(tableMetadata_d3c5587b1f874845b2f40af4e3e74ea0.value.FullName);
                 }
 
                 int valueOffset = offset + propertyOffset;
@@ -362,7 +362,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x3
                 int propertyOffset = vtable.OffsetOf(buffer, 0);
                 if (propertyOffset == 0)
                 {
-                    FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(tableMetadata_d3c5587b1f874845b2f40af4e3e74ea0.value.FieldName);
+                    FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(tableMetadata_d3c5587b1f874845b2f40af4e3e74ea0.value.FullName);
                 }
 
                 int valueOffset = offset + propertyOffset;

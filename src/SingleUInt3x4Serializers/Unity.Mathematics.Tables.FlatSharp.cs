@@ -25,14 +25,14 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
             // The vtable is three ushorts: vtable length at byte 0, table length at 2 and the
             // matrix field offset at 4.
             Span<byte> vtableBuffer = stackalloc byte[vtableLength];
-            global::Unity.Mathematics.uint3x4 @value = value.value;
+            global::Unity.Mathematics.uint3x4 __value = value.value;
             int inlineOffset = (int)(tableOffset);
             // tableOffset is 4-aligned, so this adds 0 here. It keeps the matrix on a 4-byte
             // boundary if the fields before it change.
             nextVariableOffset += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextVariableOffset, 4);
             inlineOffset = nextVariableOffset;
             nextVariableOffset += 48;
-            FlatSharp.Compiler.Generated.Uint3x4.Uint3x4Serializer.Serialize(spanWriter, span, @value, inlineOffset);
+            FlatSharp.Compiler.Generated.Uint3x4.Uint3x4Serializer.Serialize(spanWriter, span, __value, inlineOffset);
             // The field slot holds the matrix position relative to the table start (4 in this
             // layout). It must never be 0, since readers treat 0 as "field absent" and throw.
             spanWriter.WriteUShort(vtableBuffer, (ushort)(inlineOffset - tableOffset), 4);

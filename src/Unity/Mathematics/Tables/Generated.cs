@@ -61,7 +61,7 @@ namespace Unity.Mathematics.Tables
         /// and that keep no reference to the input bytes. A caller may reuse or free the buffer
         /// right after parsing.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt2x4> Serializer { get; } = new FlatSharp.Compiler.Generated.N6BF0BCB9E7137A59710234BD8225AE8921012CE60C08AA3C2F039143E5D1C078.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt2x4> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt2x4.ArrayOfUInt2x4Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         /// <summary>
         /// The non-generic interface is routed through the generic one, so both return the same
@@ -124,7 +124,7 @@ namespace Unity.Mathematics.Tables
         /// Greedy, mutable parsing: the result is fully materialized and does not depend on the
         /// input buffer afterwards.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3> Serializer { get; } = new FlatSharp.Compiler.Generated.N1CF491F2BF8EC78E4E21E9F695DE3D1A09047D9FC8B79070C81DA4CC7078F8CB.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt3Serializers.ArrayOfUInt3Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt3>)this).Serializer;
 
@@ -174,7 +174,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Greedy, mutable parsing, so the input buffer may be released once parsing returns.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3x2> Serializer { get; } = new FlatSharp.Compiler.Generated.N7A385AB571366D9D97CB21F95456ED508CD72636855DB4DED1BBBC481D68888F.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3x2> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt3x2Codecs.ArrayOfUInt3x2Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt3x2>)this).Serializer;
 
@@ -221,7 +221,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::System.Collections.Generic.IList<global::Unity.Mathematics.uint3x3> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3x3> Serializer { get; } = new FlatSharp.Compiler.Generated.N3E9DB481F604425D06465287CC44B76E5C302CD2205D5AC3DB144749765FD387.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3x3> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt3x3Serializers.ArrayOfUInt3x3GeneratedSerializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt3x3>)this).Serializer;
 
@@ -268,7 +268,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::System.Collections.Generic.IList<global::Unity.Mathematics.uint3x4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3x4> Serializer { get; } = new FlatSharp.Compiler.Generated.N9D624CB8EAE3F9327D35FA0486D81153B5DAE4AD5ED27FE77DD0E7FCE76A6B8F.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt3x4> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt3x4.ArrayOfUInt3x4GeneratedSerializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt3x4>)this).Serializer;
 
@@ -315,7 +315,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::System.Collections.Generic.IList<global::Unity.Mathematics.uint4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4> Serializer { get; } = new FlatSharp.Compiler.Generated.N073BAEE7FC3CD84A598DF10A76296E803EB846FC7C1A130548BBCEA14EDB9512.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt4.ArrayOfUInt4GeneratedSerializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt4>)this).Serializer;
 
@@ -362,7 +362,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::System.Collections.Generic.IList<global::Unity.Mathematics.uint4x2> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4x2> Serializer { get; } = new FlatSharp.Compiler.Generated.NDE292491260440F5FA53E414B4ADED22952C040C554E28906CC8E8AE4D4DFDD0.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4x2> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt4x2Serializers.ArrayOfUInt4x2Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt4x2>)this).Serializer;
 
@@ -409,7 +409,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::System.Collections.Generic.IList<global::Unity.Mathematics.uint4x3> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4x3> Serializer { get; } = new FlatSharp.Compiler.Generated.N453CB03263250163656BB3CEE12CED672F3696A3EDF79A8213E27076D0D7E3CE.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4x3> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt4x3.ArrayOfUInt4x3GeneratedSerializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt4x3>)this).Serializer;
 
@@ -456,7 +456,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::System.Collections.Generic.IList<global::Unity.Mathematics.uint4x4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4x4> Serializer { get; } = new FlatSharp.Compiler.Generated.N1957B39F8AD6B6D1FAD14BB2BD796BC46DF79BA282699DACB8186A6C06ABDFE7.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfUInt4x4> Serializer { get; } = new FlatSharp.Compiler.Generated.ArrayOfUInt4x4Codecs.ArrayOfUInt4x4GeneratedSerializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.ArrayOfUInt4x4>)this).Serializer;
 
@@ -514,7 +514,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Greedy, mutable parsing: the value is read immediately and can be changed afterwards.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2> Serializer { get; } = new FlatSharp.Compiler.Generated.N2091EE52A199231A218E88FA1274FE865CCC67AF771ABACF1AACE6D620A635C9.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2> Serializer { get; } = new FlatSharp.Compiler.Generated.SingleBool2Serializers.SingleBool2GeneratedSerializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         /// <summary>
         /// Both interface views return this same static serializer.
@@ -563,7 +563,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::Unity.Mathematics.bool2x2 value { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x2> Serializer { get; } = new FlatSharp.Compiler.Generated.NEC39ABF1162F1A024E34E842C80CFE1F96FB781AC6B6750B8F67440D86D989FD.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x2> Serializer { get; } = new FlatSharp.Compiler.Generated.NEC39ABF1162F1A024E34E842C80CFE1F96FB781AC6B6750B8F67440D86D989FD.SingleBool2x2Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.SingleBool2x2>)this).Serializer;
 
@@ -609,7 +609,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::Unity.Mathematics.bool2x3 value { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x3> Serializer { get; } = new FlatSharp.Compiler.Generated.N2BD87D7F6D52B8FAEF7471137EE22C0ECA084E27BE6EF488B929DA38CAC4C33F.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x3> Serializer { get; } = new FlatSharp.Compiler.Generated.SingleBool2x3Serializers.SingleBool2x3Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.SingleBool2x3>)this).Serializer;
 
@@ -658,7 +658,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Greedy, mutable parsing, so nothing refers back to the input buffer after reading.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x4> Serializer { get; } = new FlatSharp.Compiler.Generated.NB16D1923720FB206F9664DE41F9091CFDEDC15008E54A675B241734D5A83AE91.Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x4> Serializer { get; } = new FlatSharp.Compiler.Generated.SingleBool2x4Serializers.SingleBool2x4Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.SingleBool2x4>)this).Serializer;
 

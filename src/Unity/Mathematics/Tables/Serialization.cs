@@ -8,14 +8,6 @@ using System.Runtime.CompilerServices;
 using Unity.Mathematics;
 using Unity.Mathematics.Tables;
 
-namespace Unity.Mathematics.Tables
-{
-    [FlatBufferTable]
-    public partial class ArrayOfBool4 {
-        [FlatBufferItem(0)] public virtual System.Collections.Generic.IList<bool4> values { get; set; }
-    }
-}
-
 namespace FlatSharp.Compiler.Generated.ArrayOfBool4Serialization
 {
     internal static class ArrayOfBool4Helpers

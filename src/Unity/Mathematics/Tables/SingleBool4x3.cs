@@ -9,8 +9,31 @@ namespace Unity.Mathematics.Tables
 {
     [FlatBufferTable]
     [global::System.CodeDom.Compiler.GeneratedCode("flatsharp", "7.8.0")]
-    public partial class SingleBool4x3
+    public partial class SingleBool4x3 : global::FlatSharp.IFlatBufferSerializable<SingleBool4x3>
     {
+        public SingleBool4x3()
+        {
+        }
+
+        protected SingleBool4x3(global::FlatSharp.FlatBufferDeserializationContext context)
+        {
+        }
+
+        public SingleBool4x3(SingleBool4x3 source)
+        {
+            this.value = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.value);
+        }
+
+        protected void OnFlatSharpDeserialized(global::FlatSharp.FlatBufferDeserializationContext context)
+        {
+        }
+
+        public static global::FlatSharp.ISerializer<SingleBool4x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<SingleBool4x3>(new global::FlatSharp.Compiler.Generated.SingleBool4x3.SingleBool4x3GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+
+        global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
+
+        global::FlatSharp.ISerializer<SingleBool4x3> global::FlatSharp.IFlatBufferSerializable<SingleBool4x3>.Serializer => Serializer;
+
         [FlatBufferItem(0)]
         [System.CodeDom.Compiler.GeneratedCode("flatsharp", "7.8.0")]
         public virtual global::Unity.Mathematics.bool4x3 value {  get; set; } = default!;

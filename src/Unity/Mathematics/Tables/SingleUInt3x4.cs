@@ -1,3 +1,5 @@
+using FlatSharp;
+
 namespace Unity.Mathematics.Tables
 {
 	/// <summary>
@@ -13,7 +15,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// GreedyMutable parses the whole buffer on deserialize, so the result no longer
 			// depends on the buffer and value can still be set.
-			Serializer =  new FlatSharp.Compiler.Generated.NA9C37C60512BC3C612D40BEF8D1D296B1073A47D558D9B73F5B499983DBF7BED.GeneratedSerializer().AsISerializer<SingleUInt3x4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+			Serializer =  new FlatSharp.Compiler.Generated.SingleUInt3x4Serializers.SingleUInt3x4Serializer().AsISerializer<SingleUInt3x4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
 		public SingleUInt3x4()

@@ -1,3 +1,5 @@
+using FlatSharp;
+
 namespace Unity.Mathematics.Tables
 {
 	/// <summary>
@@ -12,7 +14,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// Runs once per type, before first use. Greedy parsing copies everything out of the
 			// buffer, so the buffer can be reused afterwards. Mutable keeps value writable.
-			Serializer =  new FlatSharp.Compiler.Generated.N23F7C91C22627F5FC73C6A0ECCE1FA3F0851B740F3A88AD64B89B600D49EE868.GeneratedSerializer().AsISerializer<SingleUInt4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+			Serializer =  new FlatSharp.Compiler.Generated.SingleUInt4Serializers.SingleUInt4Serializer().AsISerializer<SingleUInt4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
 		/// <summary>

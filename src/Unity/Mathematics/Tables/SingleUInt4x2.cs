@@ -1,3 +1,5 @@
+using FlatSharp;
+
 namespace Unity.Mathematics.Tables
 {
 	/// <summary>
@@ -13,7 +15,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// GreedyMutable reads the whole buffer up front and keeps value settable after
 			// deserialization.
-			Serializer =  new FlatSharp.Compiler.Generated.NB6E24A5F12CE596E8BE8744D2E5EBFFB1C44DCD4B849019C13F3B7A598127E24.GeneratedSerializer().AsISerializer<SingleUInt4x2>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+			Serializer =  new FlatSharp.Compiler.Generated.SingleUInt4x2Codecs.SingleUInt4x2Serializer().AsISerializer<SingleUInt4x2>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
 		public SingleUInt4x2()

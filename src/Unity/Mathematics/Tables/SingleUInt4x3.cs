@@ -1,3 +1,5 @@
+using FlatSharp;
+
 namespace Unity.Mathematics.Tables
 {
 	/// <summary>
@@ -12,7 +14,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// Created once in the static constructor. Greedy parsing leaves no lazy reads pending
 			// on the source buffer, and Mutable allows value to be assigned later.
-			Serializer =  new FlatSharp.Compiler.Generated.N96B767B12F0B92F42C1BB8406AE2D31679D4C8C942A35445C635462486750D61.GeneratedSerializer().AsISerializer<SingleUInt4x3>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+			Serializer =  new FlatSharp.Compiler.Generated.SingleUInt4x3Serialization.SingleUInt4x3Serializer().AsISerializer<SingleUInt4x3>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
 		public SingleUInt4x3()

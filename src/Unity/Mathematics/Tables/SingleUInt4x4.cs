@@ -1,3 +1,5 @@
+using FlatSharp;
+
 namespace Unity.Mathematics.Tables
 {
 	/// <summary>
@@ -12,7 +14,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// GreedyMutable parses the full buffer immediately. The returned table keeps no link
 			// to the buffer and value stays settable.
-			Serializer =  new FlatSharp.Compiler.Generated.N574405E0EB5617C3D6F5F2B33C32E981FDE27CD9148E7393E7E16A50FE488D67.GeneratedSerializer().AsISerializer<SingleUInt4x4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+			Serializer =  new FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4Serializer().AsISerializer<SingleUInt4x4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
 		/// <summary>

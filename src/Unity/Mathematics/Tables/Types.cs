@@ -70,7 +70,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleInt3x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt3x4>)new global::FlatSharp.Compiler.Generated.N400E92C8C245786CD6D3AA97143AC45E9E59335F2366CA6C4509B2C493633544.Serializer()).AsISerializer<SingleInt3x4>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleInt3x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt3x4>)new global::FlatSharp.Compiler.Generated.SingleInt3x4Serializers.SingleInt3x4Serializer()).AsISerializer<SingleInt3x4>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -146,7 +146,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleInt4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4>)new global::FlatSharp.Compiler.Generated.NAAE096ECD3443135446B17281AC88785DCCC05E6E2375D4ED633832B722AE416.Serializer()).AsISerializer<SingleInt4>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleInt4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4>)new global::FlatSharp.Compiler.Generated.SingleInt4Tables.SingleInt4Serializer()).AsISerializer<SingleInt4>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -220,7 +220,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleInt4x2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4x2>)new global::FlatSharp.Compiler.Generated.N515BD442412DB2420AAE0FA6CEF3CBC577851D4B26FC5E6AB715E5D851457463.Serializer()).AsISerializer<SingleInt4x2>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleInt4x2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4x2>)new global::FlatSharp.Compiler.Generated.SingleInt4x2Serializers.SingleInt4x2Serializer()).AsISerializer<SingleInt4x2>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -294,7 +294,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleInt4x3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4x3>)new global::FlatSharp.Compiler.Generated.N51FA4F7866AE03E27C71C14003483A50C69E45F24CA2483DD8D85C62020CF3F7.Serializer()).AsISerializer<SingleInt4x3>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleInt4x3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4x3>)new global::FlatSharp.Compiler.Generated.SingleInt4x3Codecs.SingleInt4x3Serializer()).AsISerializer<SingleInt4x3>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -369,7 +369,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleInt4x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4x4>)new global::FlatSharp.Compiler.Generated.NDFCD849A9FFFD771F6D26CFF26AAA9098161847CA475D7F6E2D38E1809A39A4D.Serializer()).AsISerializer<SingleInt4x4>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleInt4x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleInt4x4>)new global::FlatSharp.Compiler.Generated.SingleInt4x4Serialization.GeneratedSingleInt4x4Serializer()).AsISerializer<SingleInt4x4>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -447,7 +447,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleQuaternion> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleQuaternion>)new global::FlatSharp.Compiler.Generated.NB7E167D29A833F24ECC73CA3A7B03DF6ED2FF34A6123C5DE8100BA23062F6D44.Serializer()).AsISerializer<SingleQuaternion>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleQuaternion> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleQuaternion>)new global::FlatSharp.Compiler.Generated.QuaternionSerializers2.SingleQuaternionSerializer()).AsISerializer<SingleQuaternion>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -521,7 +521,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2>)new global::FlatSharp.Compiler.Generated.N13EA0FA51734947F7EC11DDE56B9D79FBC3CEA92E68EDB54BE88E2A8184C5D35.Serializer()).AsISerializer<SingleUInt2>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2>)new global::FlatSharp.Compiler.Generated.SingleUInt2Tables.SingleUInt2Serializer()).AsISerializer<SingleUInt2>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -595,7 +595,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt2x2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2x2>)new global::FlatSharp.Compiler.Generated.N928F48DC0E4E195FBB5EEC1BEE773E0759ABB4AD4BDE4F57FFA1D7318BAE7CAB.Serializer()).AsISerializer<SingleUInt2x2>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt2x2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2x2>)new global::FlatSharp.Compiler.Generated.SingleUInt2x2Serializers.SingleUInt2x2Serializer()).AsISerializer<SingleUInt2x2>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -668,7 +668,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt2x3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2x3>)new global::FlatSharp.Compiler.Generated.NB11CB2ABF072A493133D4B34F67A1BD7D70A40B5D25806D36D9CFE77057E0533.Serializer()).AsISerializer<SingleUInt2x3>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt2x3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2x3>)new global::FlatSharp.Compiler.Generated.SingleUInt2x3Serializers.SingleUInt2x3Serializer()).AsISerializer<SingleUInt2x3>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -741,7 +741,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt2x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2x4>)new global::FlatSharp.Compiler.Generated.N448FE55F27CFC26CD96F6AAE318F17CC5779A2DBFD75A0264909EB1895EC5A5E.Serializer()).AsISerializer<SingleUInt2x4>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt2x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt2x4>)new global::FlatSharp.Compiler.Generated.SingleUInt2x4Serializers.SingleUInt2x4Serializer()).AsISerializer<SingleUInt2x4>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -815,7 +815,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt3>)new global::FlatSharp.Compiler.Generated.NB65DB12E147BB12864650B65D6066ABFEABA43DEE85BF8CD625EBF226CA5911A.Serializer()).AsISerializer<SingleUInt3>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt3>)new global::FlatSharp.Compiler.Generated.SingleUInt3Serialization.SingleUInt3Serializer()).AsISerializer<SingleUInt3>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -887,7 +887,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt3x2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt3x2>)new global::FlatSharp.Compiler.Generated.NA3969398C9E7053B86E0F63C65771F2D8BE788AF363DFC4DCD72B22ECBFDEC32.Serializer()).AsISerializer<SingleUInt3x2>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt3x2> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt3x2>)new global::FlatSharp.Compiler.Generated.SingleUInt3x2Serializers.SingleUInt3x2Serializer()).AsISerializer<SingleUInt3x2>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.
@@ -961,7 +961,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleUInt3x3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt3x3>)new global::FlatSharp.Compiler.Generated.NA69CF47D67ED19BBBC8ACF24071D1251122F5AED2EDE095BA3AB37AE5F2B08F1.Serializer()).AsISerializer<SingleUInt3x3>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleUInt3x3> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleUInt3x3>)new global::FlatSharp.Compiler.Generated.SingleUInt3x3.SingleUInt3x3Serializer()).AsISerializer<SingleUInt3x3>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.

@@ -16,7 +16,7 @@ public class ArrayOfBool2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfBoo
         // parses the whole buffer up front into ordinary mutable objects, so a parsed table no
         // longer depends on the input buffer and its list can be edited. Changing this option
         // changes how parsed instances behave.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2>(new global::FlatSharp.Compiler.Generated.N0A25F7662CF3172879579BB366FBB46A5C6FEC2A4983A1A66C0CEFC8E98A82AF.nn(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2>(new global::FlatSharp.Compiler.Generated.ArrayOfBool2Serializers.ArrayOfBool2Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     /// <summary>
@@ -57,7 +57,7 @@ public class ArrayOfBool2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfBoo
         // Each element is a bool2 struct, so the new list holds copies of the values and does not
         // share storage with the source. A null source throws here because source.values is read
         // first.
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool2>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -94,7 +94,7 @@ public class ArrayOfBool2x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is built once and shared. GreedyMutable gives fully parsed, editable
         // objects that no longer depend on the input buffer.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x2>(new global::FlatSharp.Compiler.Generated.N797DC7A100C6BFE218847AA5CE24D7D46809BB05568443964070144A17C75CCB.ni(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x2>(new global::FlatSharp.Compiler.Generated.N797DC7A100C6BFE218847AA5CE24D7D46809BB05568443964070144A17C75CCB.ArrayOfBool2x2GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -125,7 +125,7 @@ public class ArrayOfBool2x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // bool2x2 is a struct, so elements are copied by value. A null source throws when
         // source.values is read.
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool2x2>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -157,7 +157,7 @@ public class ArrayOfBool2x3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is built once and shared, and GreedyMutable yields editable objects that
         // are independent of the buffer.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x3>(new global::FlatSharp.Compiler.Generated.N30BD25D15F6B7CA49D2BC8513134D29F0EDDC612C46DD95731DBB253960F82DE.ne(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x3>(new global::FlatSharp.Compiler.Generated.ArrayOfBool2x3Codecs.ArrayOfBool2x3Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -186,7 +186,7 @@ public class ArrayOfBool2x3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     public ArrayOfBool2x3(ArrayOfBool2x3 source)
     {
         // The copy holds bool2x3 values by value. Passing a null source throws.
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool2x3>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -218,7 +218,7 @@ public class ArrayOfBool2x4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is built once for ArrayOfBool2x4 and reused, and GreedyMutable parses
         // eagerly into editable objects.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x4>(new global::FlatSharp.Compiler.Generated.N366F5FE5E286699BD40F22034B950EF0C22CFA4E4D78BA12FEE2AAC2F490B559.na(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x4>(new global::FlatSharp.Compiler.Generated.ArrayOfBool2x4Serialization.ArrayOfBool2x4GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -247,7 +247,7 @@ public class ArrayOfBool2x4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     public ArrayOfBool2x4(ArrayOfBool2x4 source)
     {
         // Elements are bool2x4 structs and are copied by value into the new list.
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool2x4>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -279,7 +279,7 @@ public class ArrayOfBool3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfBoo
     {
         // The serializer is built once and shared by all ArrayOfBool3 instances. GreedyMutable
         // gives eager, editable parsing.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3>(new global::FlatSharp.Compiler.Generated.NF20C5DC9AC3304CE502D88A7AD12475DE4E6B649965FF4E06B31F7E82A64B561.mw(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3>(new global::FlatSharp.Compiler.Generated.ArrayOfBool3.ArrayOfBool3Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -308,7 +308,7 @@ public class ArrayOfBool3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfBoo
     public ArrayOfBool3(ArrayOfBool3 source)
     {
         // The new list gets bool3 struct copies. A null source throws.
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool3>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -340,7 +340,7 @@ public class ArrayOfBool3x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is built once per type, and GreedyMutable means parsed lists can be
         // changed in place.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3x2>(new global::FlatSharp.Compiler.Generated.N1C8FB01FEB4BD08A9C15C08CC50DB2EB2658D48C68EFD5E69A393B669AEAC1F1.ms(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3x2>(new global::FlatSharp.Compiler.Generated.ArrayOfBool3x2Serializers.ArrayOfBool3x2GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -368,7 +368,7 @@ public class ArrayOfBool3x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     /// </summary>
     public ArrayOfBool3x2(ArrayOfBool3x2 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool3x2>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -398,7 +398,7 @@ public class ArrayOfBool3x3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     static ArrayOfBool3x3()
     {
         // The serializer is built once and shared, with eager, mutable parsing.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3x3>(new global::FlatSharp.Compiler.Generated.N3D611DC88EA5A4B61B01ED1A555AD40602F7D61DE82E56DD238D40710877946E.mo(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3x3>(new global::FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -426,7 +426,7 @@ public class ArrayOfBool3x3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     /// </summary>
     public ArrayOfBool3x3(ArrayOfBool3x3 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool3x3>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -457,7 +457,7 @@ public class ArrayOfBool3x4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // This serializer is shared by all ArrayOfBool3x4 instances. GreedyMutable parses
         // everything at once into editable objects.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3x4>(new global::FlatSharp.Compiler.Generated.NAEDDD3D061C1D9FD9AD472B82AEE9B9FAD1A009660E4F4667656876C1ABE7D06.mk(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool3x4>(new global::FlatSharp.Compiler.Generated.ArrayOfBool3x4.ArrayOfBool3x4Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -485,7 +485,7 @@ public class ArrayOfBool3x4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     /// </summary>
     public ArrayOfBool3x4(ArrayOfBool3x4 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool3x4>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -516,7 +516,7 @@ public class ArrayOfBool4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfBoo
     {
         // The serializer is built once and shared, and parsed ArrayOfBool4 objects are fully
         // materialized and mutable.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4>(new global::FlatSharp.Compiler.Generated.N02172B0C1C756A9CE98680CDB5E48A6A82CABD2F0DF060684C01EEE7F249B7E0.mg(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4>(new global::FlatSharp.Compiler.Generated.ArrayOfBool4Serialization.ArrayOfBool4Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -544,7 +544,7 @@ public class ArrayOfBool4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfBoo
     /// </summary>
     public ArrayOfBool4(ArrayOfBool4 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool4>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -574,7 +574,7 @@ public class ArrayOfBool4x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     static ArrayOfBool4x2()
     {
         // The serializer is built once per type, with eager, mutable parsing.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4x2>(new global::FlatSharp.Compiler.Generated.N1418E2523101419C50880E9CC6EAD3E0A5F7863E86C770732971666527E893AF.mc(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4x2>(new global::FlatSharp.Compiler.Generated.ArrayOfBool4x2Serializers.ArrayOfBool4x2Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -602,7 +602,7 @@ public class ArrayOfBool4x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     /// </summary>
     public ArrayOfBool4x2(ArrayOfBool4x2 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool4x2>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -633,7 +633,7 @@ public class ArrayOfBool4x3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is shared by every ArrayOfBool4x3, and parsing fills editable objects up
         // front.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4x3>(new global::FlatSharp.Compiler.Generated.N88B3D22362778D777B64E9CDDC36460FCC19729183EF9FB0B182CC38A427135A.ly(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4x3>(new global::FlatSharp.Compiler.Generated.ArrayOfBool4x3Serializers.ArrayOfBool4x3GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -661,7 +661,7 @@ public class ArrayOfBool4x3 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     /// </summary>
     public ArrayOfBool4x3(ArrayOfBool4x3 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool4x3>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -692,7 +692,7 @@ public class ArrayOfBool4x4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is built once and reused, and GreedyMutable makes parsed tables
         // independent of their buffer.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4x4>(new global::FlatSharp.Compiler.Generated.N330C7CBD62874B934D8DC8EBFCA2B688BB2379134BF6151C3B4C9F7A966DC314.lu(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool4x4>(new global::FlatSharp.Compiler.Generated.Bool4x4Tables.ArrayOfBool4x4GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -720,7 +720,7 @@ public class ArrayOfBool4x4 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     /// </summary>
     public ArrayOfBool4x4(ArrayOfBool4x4 source)
     {
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<bool4x4>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.
@@ -751,7 +751,7 @@ public class ArrayOfDouble2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfD
     {
         // The serializer is built once for ArrayOfDouble2, and GreedyMutable yields fully parsed
         // lists that can be edited.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfDouble2>(new global::FlatSharp.Compiler.Generated.N96BA198AC10F0EE5B80A4941CAD1BBEBFC21D5A9650AE3D6A44C97CAFD1514D7.lq(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfDouble2>(new global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
@@ -780,7 +780,7 @@ public class ArrayOfDouble2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfD
     public ArrayOfDouble2(ArrayOfDouble2 source)
     {
         // double2 is a struct, so the copy holds independent values. Passing a null source throws.
-        this.values = global::FlatSharp.Compiler.Generated.a.Clone<double2>(source.values);
+        this.values = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.values);
     }
     /// <summary>
     /// Allows subclasses to hook into the deserialization process.

@@ -23,7 +23,7 @@ namespace Unity.Mathematics.Tables
 			// The serializer is built once per type when the class is first used. GreedyMutable
 			// makes parsing read the whole buffer into ordinary objects at once, so the result no
 			// longer depends on the source buffer and its list can be edited.
-			Serializer = new global::FlatSharp.Compiler.Generated.NDD1D399325E31C587537D7397CD10C564613B7E200C7ECE90BC59A93CA8567B8.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat2x3Serializers.ArrayOfFloat2x3Serializer()
 					.AsISerializer<ArrayOfFloat2x3>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -97,7 +97,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// Built once per type in greedy, mutable mode, so parsed lists can be edited and do
 			// not depend on the source buffer.
-			Serializer = new global::FlatSharp.Compiler.Generated.N7180BE746201AE107D3A8C80EDE370ACCD43B62885FB898C1C001FEE354B990C.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat2x4Serializers.ArrayOfFloat2x4GeneratedSerializer()
 					.AsISerializer<ArrayOfFloat2x4>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -154,7 +154,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat3 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.NAB41CC298C6FAFE40D6C50A911832AE02B807026901E58089E1F445A527C8C60.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat3Codecs.ArrayOfFloat3Serializer()
 					.AsISerializer<ArrayOfFloat3>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -211,7 +211,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat3x2 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.ND061AF946C97B35659AB762B94EBB3EB97C5613946A8E359785F9B872623D2BD.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat3x2Serialization.ArrayOfFloat3x2Serializer()
 					.AsISerializer<ArrayOfFloat3x2>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -267,7 +267,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat3x3 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.NFE381288DB9F5040ED73B95699D25CCA99DBF90A2C7729143F7ECF2F70559298.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat3x3Serializers.ArrayOfFloat3x3GeneratedSerializer()
 					.AsISerializer<ArrayOfFloat3x3>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -323,7 +323,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat3x4 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.N155CB0337E50D15543978EA893DAD7F7F878D719AF1AB24CC213BC5AEF8E6EFD.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.N155CB0337E50D15543978EA893DAD7F7F878D719AF1AB24CC213BC5AEF8E6EFD.ArrayOfFloat3x4Serializer()
 					.AsISerializer<ArrayOfFloat3x4>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -379,7 +379,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat4 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.N1FF28660036CD86D534B8221064B3B35371D4E3DA71860FF2AD9D8A14F314929.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat4Codecs.ArrayOfFloat4Serializer()
 					.AsISerializer<ArrayOfFloat4>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -435,7 +435,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat4x2 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.N3E00210EC05F51601E9A6B2B50FEDD8456AE0F1923457F86DF4D5E4FA229ADB2.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat4x2.ArrayOfFloat4x2Serializer()
 					.AsISerializer<ArrayOfFloat4x2>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -491,7 +491,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat4x3 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.NE2EC304C4C9139C25528820D0FF6314FCF75E18CAF5C6565944A2B9B9FDDF0EA.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat4x3Tables.ArrayOfFloat4x3GeneratedSerializer()
 					.AsISerializer<ArrayOfFloat4x3>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -547,7 +547,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat4x4 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.N1B853C781B69DE385F3A96DC4A1E3F89E9649E7369BE927395CCCCB85E606A60.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat4x4.ArrayOfFloat4x4Serializer()
 					.AsISerializer<ArrayOfFloat4x4>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -603,7 +603,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfInt2 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.NB593B82487975487728E2BE313CF95A471DB2F50207E46736E878C9949FE956A.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfInt2.ArrayOfInt2Serializer()
 					.AsISerializer<ArrayOfInt2>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -659,7 +659,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfInt2x2 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.NE367B887226B9FE13912CF633E9872D5A6508CCE0F9F003F7B6F95572204261B.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfInt2x2Serializers.ArrayOfInt2x2Serializer()
 					.AsISerializer<ArrayOfInt2x2>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
@@ -715,7 +715,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfInt2x3 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.N66D07A684FAFD73F1C2B41D16A083B3CD952A4A667C7653DD2593CD7B64D00B1.GeneratedSerializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfInt2x3Tables.ArrayOfInt2x3Serializer()
 					.AsISerializer<ArrayOfInt2x3>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 

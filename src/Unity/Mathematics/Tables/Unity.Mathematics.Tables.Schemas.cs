@@ -53,7 +53,7 @@ namespace Unity.Mathematics.Tables
         /// a parsed object keeps no reference to the input buffer and later changes to that buffer
         /// do not reach it.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble2x2>)new FlatSharp.Compiler.Generated.NFC720BE871B6D621AEC014B136D69C4F0F46DE99425DDD5640F018F9CDBB25CC.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble2x2>)new FlatSharp.Compiler.Generated.ArrayOfDouble2x2Serializers.ArrayOfDouble2x2GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         /// <summary>
         /// Hook called by the generated serializer after an instance has been filled from a buffer.
@@ -105,7 +105,7 @@ namespace Unity.Mathematics.Tables
         /// Shared serializer for this type. Like the others, it reads greedily into editable
         /// objects.
         /// </summary>
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble2x3>)new FlatSharp.Compiler.Generated.N85F076C227A8F6279407FA7883F806BA68700FF9D4E38918829BB16F93F7FE54.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble2x3>)new FlatSharp.Compiler.Generated.ArrayOfDouble2x3.ArrayOfDouble2x3Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -140,7 +140,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double2x4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble2x4>)new FlatSharp.Compiler.Generated.NC4CC3DCB62665754FFA3E52D3FBA45E32B8129B57FD146C17837D5388712D26C.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble2x4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble2x4>)new FlatSharp.Compiler.Generated.ArrayOfDouble2x4Serializers.ArrayOfDouble2x4Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -175,7 +175,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double3> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3>)new FlatSharp.Compiler.Generated.N7BA9202767F833D621FCA133979C40377A87AB762E9F9A3E94D44BD1181574AA.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3>)new FlatSharp.Compiler.Generated.ArrayOfDouble3Serialization.ArrayOfDouble3Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -210,7 +210,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double3x2> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3x2>)new FlatSharp.Compiler.Generated.NF49FAF5A9B94EA56DB7DD72427CD44F39CB2704C764A1012FFF3D26EDD0DC2F5.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3x2>)new FlatSharp.Compiler.Generated.ArrayOfDouble3x2Serializers.ArrayOfDouble3x2Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -245,7 +245,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double3x3> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3x3>)new FlatSharp.Compiler.Generated.N7443DD3594C1F8FAD1E41EC86D10FA0483F4EB666FD6F6DD1E723D818FC4DAF8.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3x3>)new FlatSharp.Compiler.Generated.ArrayOfDouble3x3Serializers.ArrayOfDouble3x3GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -280,7 +280,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double3x4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3x4>)new FlatSharp.Compiler.Generated.N34F0642C14C18AC71C82B4B4DF5C0CB511FC5B7A454D7C6040231CACD9A12BC7.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble3x4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble3x4>)new FlatSharp.Compiler.Generated.ArrayOfDouble3x4Serializers.ArrayOfDouble3x4Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -315,7 +315,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4>)new FlatSharp.Compiler.Generated.NC0577EEF877A67C0A5A35482716C3833950043C105595CA60ADF0BD95CF433AF.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4>)new FlatSharp.Compiler.Generated.ArrayOfDouble4Serializers.ArrayOfDouble4GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -350,7 +350,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double4x2> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4x2>)new FlatSharp.Compiler.Generated.NF8295F05D27AF0BD7590AA0BBA84D67E21EBDD95EA8589C27F7B0716F6954DCB.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4x2>)new FlatSharp.Compiler.Generated.ArrayOfDouble4x2Serializers.ArrayOfDouble4x2Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -385,7 +385,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double4x3> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4x3>)new FlatSharp.Compiler.Generated.N6124C4D4C3AAE2A4FFF21C68D9E42B8934FDAF48456DD92A35A1D1314D8C85D6.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x3> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x3>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4x3>)new FlatSharp.Compiler.Generated.ArrayOfDouble4x3.ArrayOfDouble4x3Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -420,7 +420,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<double4x4> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4x4>)new FlatSharp.Compiler.Generated.NF18CFB9E460027811C8023A070B1AB99A379714ECCECF1D997F9A8845A3427FA.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x4> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfDouble4x4>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfDouble4x4>)new FlatSharp.Compiler.Generated.ArrayOfDouble4x4Serializers.ArrayOfDouble4x4Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -460,7 +460,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<float2> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfFloat2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfFloat2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfFloat2>)new FlatSharp.Compiler.Generated.N8D9D165F4A2BFA8F61729A202121BFE60DEA80471F82A55A8D944C8E21C25DCE.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfFloat2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfFloat2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfFloat2>)new FlatSharp.Compiler.Generated.Float2ArrayTables.ArrayOfFloat2Serializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {
@@ -498,7 +498,7 @@ namespace Unity.Mathematics.Tables
         [FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.FbsAttribute, "required", "0")]
         public virtual System.Collections.Generic.IList<float2x2> values { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfFloat2x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfFloat2x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfFloat2x2>)new FlatSharp.Compiler.Generated.N5762747949F4B8AEB209F26F69AB01D4E25A327CB2F35CD0BD3F9A222AFC091E.GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.ArrayOfFloat2x2> Serializer { get; } = FlatSharp.ISerializerExtensions.AsISerializer<Unity.Mathematics.Tables.ArrayOfFloat2x2>((FlatSharp.Internal.IGeneratedSerializer<Unity.Mathematics.Tables.ArrayOfFloat2x2>)new FlatSharp.Compiler.Generated.ArrayOfFloat2x2Serializers.ArrayOfFloat2x2GeneratedSerializer(), FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         protected void OnFlatSharpDeserialized(FlatSharp.FlatBufferDeserializationContext context)
         {

@@ -1,0 +1,301 @@
+#pragma warning disable
+
+namespace FlatSharp.Compiler.Generated.SingleBool3Serializers
+{
+    using FlatSharp;
+    using FlatSharp.Internal;
+
+    /// <summary>
+    /// Read and write paths for a table whose one required field is a bool3 stored inline.
+    /// </summary>
+    internal static class SingleBool3Codec
+    {
+        /// <summary>
+        /// The bound is constant because every field has a fixed size, so value is never inspected.
+        /// </summary>
+        internal static int GetMaxSize(Unity.Mathematics.Tables.SingleBool3 value)
+        {
+            return 17;
+        }
+
+        /// <summary>
+        /// Writes the table into space taken from context and stores a uoffset to it at offset. The
+        /// vector is read through value.value, so a null value throws before anything is written.
+        /// </summary>
+        internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, Unity.Mathematics.Tables.SingleBool3 value, int offset, SerializationContext context) where TSpanWriter : ISpanWriter
+        {
+            // 7 bytes: 4 for the vtable soffset and 3 for the bool3, which needs no padding.
+            var objectBase = context.AllocateSpace(7, 4);
+            spanWriter.WriteUOffset(span, offset, objectBase);
+
+            // The table opens with its soffset to the vtable, so the field area starts 4 bytes in.
+            var positionAfterWritingOffsets = objectBase + 4;
+            var vtableSize = 6;
+            // Vtable layout: the vtable size as a ushort at 0, the table size at 2, and the offset
+            // of field 0 at 4.
+            System.Span<byte> scratchpad = stackalloc byte[6];
+
+            var __local_value = value.value;
+            var __local_value_offset = objectBase;
+
+            positionAfterWritingOffsets += SerializationHelpers.GetAlignmentError(positionAfterWritingOffsets, 1);
+            __local_value_offset = positionAfterWritingOffsets;
+            positionAfterWritingOffsets += 3;
+
+            global::FlatSharp.Compiler.Generated.Bool3Serializers.Bool3Codec.Serialize(spanWriter, span, __local_value, __local_value_offset);
+            // The field offset is relative to the table start, always 4 here.
+            spanWriter.WriteUShort(scratchpad, (ushort)(__local_value_offset - objectBase), 4);
+
+            var tableSize = positionAfterWritingOffsets - objectBase;
+
+            context.Offset -= 7 - tableSize;
+
+            spanWriter.WriteUShort(scratchpad, (ushort)vtableSize, 0); spanWriter.WriteUShort(scratchpad, (ushort)tableSize, 2);
+
+
+            // The table's first 4 bytes get objectBase minus the vtable position. This is the
+            // signed distance a reader follows back to the vtable, so it must be written after the
+            // vtable exists.
+            var vtableOffset = context.FinishVTable(span, scratchpad.Slice(0, vtableSize));
+            spanWriter.WriteInt(span, objectBase - vtableOffset, objectBase);
+        }
+
+        /// <summary>
+        /// offset points at a uoffset, and the table begins at offset plus the stored value. The
+        /// two parse methods below follow the same rule.
+        /// </summary>
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        internal static tableReader_bae12681c77943878d7c456808dadbab_Lazy<TInputBuffer> Parse_Lazy<TInputBuffer> (TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+            => new tableReader_bae12681c77943878d7c456808dadbab_Lazy<TInputBuffer>(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        internal static tableReader_bae12681c77943878d7c456808dadbab_Progressive<TInputBuffer> Parse_Progressive<TInputBuffer> (TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+            => new tableReader_bae12681c77943878d7c456808dadbab_Progressive<TInputBuffer>(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+        internal static tableReader_bae12681c77943878d7c456808dadbab_GreedyMutable<TInputBuffer> Parse_GreedyMutable<TInputBuffer> (TInputBuffer buffer, int offset, short remainingDepth) where TInputBuffer : IInputBuffer
+            => new tableReader_bae12681c77943878d7c456808dadbab_GreedyMutable<TInputBuffer>(buffer, offset + buffer.ReadUOffset(offset), remainingDepth);
+
+        /// <summary>
+        /// Reads from the buffer on every get and caches nothing. The buffer must stay alive and
+        /// unchanged while the object is in use, and the setter always throws.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerDisplay("Lazy SingleBool3")]
+        internal sealed class tableReader_bae12681c77943878d7c456808dadbab_Lazy<TInputBuffer> : Unity.Mathematics.Tables.SingleBool3, IFlatBufferDeserializedObject where TInputBuffer : IInputBuffer
+        {
+            private TInputBuffer __buffer;
+            private int __offset;
+            private short __remainingDepth;
+            private VTable4 __vtable;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            public tableReader_bae12681c77943878d7c456808dadbab_Lazy(TInputBuffer buffer, int offset, short remainingDepth) : base(__CtorContext)
+            {
+                this.__buffer = buffer;
+                this.__offset = offset;
+                this.__remainingDepth = remainingDepth;
+                VTable4.Create(buffer, offset, out this.__vtable);
+                this.OnFlatSharpDeserialized(__CtorContext);
+            }
+
+            #region Interface Implementation
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleBool3);
+
+            FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
+
+            IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => this.__buffer;
+
+            /// <summary>
+            /// The object cannot be changed, so its source bytes still match its contents.
+            /// </summary>
+            bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
+
+            #endregion
+            #region Defined Members
+            public sealed override Unity.Mathematics.bool3 value
+            {
+                get
+                {
+                    return ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                }
+
+                set
+                {
+                    FSThrow.NotMutable();
+                }
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static Unity.Mathematics.bool3 ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
+            {
+                // A vtable entry of 0 means the field was never written. Because value is
+                // required, this raises an invalid-data error instead of returning a default
+                // vector.
+                var positionFromVtable = (int)vtable.OffsetOf(buffer, 0);
+
+                if (positionFromVtable == 0)
+                {
+                    FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleBool3.value");
+                }
+
+                int descriptorOffset = offset + positionFromVtable;
+                return global::FlatSharp.Compiler.Generated.Bool3Serializers.Bool3Codec.Parse(buffer, descriptorOffset, remainingDepth);
+            }
+
+            /// <summary>
+            /// There is one static context per mode. All instances share it, and it is passed to
+            /// both the base constructor and OnFlatSharpDeserialized.
+            /// </summary>
+            private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
+
+            #endregion
+        }
+        
+        /// <summary>
+        /// Reads the vector on the first get and caches it, so later gets do not touch the buffer.
+        /// The buffer must still be alive until that first access.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerDisplay("Progressive SingleBool3")]
+        internal sealed class tableReader_bae12681c77943878d7c456808dadbab_Progressive<TInputBuffer> : Unity.Mathematics.Tables.SingleBool3, IFlatBufferDeserializedObject where TInputBuffer : IInputBuffer
+        {
+            private TInputBuffer __buffer;
+            private int __offset;
+            private short __remainingDepth;
+            private VTable4 __vtable;
+            private byte __mask0;
+
+            private Unity.Mathematics.bool3 __index0Value;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            public tableReader_bae12681c77943878d7c456808dadbab_Progressive(TInputBuffer buffer, int offset, short remainingDepth) : base(__CtorContext)
+            {
+                this.__buffer = buffer;
+                this.__offset = offset;
+                this.__remainingDepth = remainingDepth;
+                VTable4.Create(buffer, offset, out this.__vtable);
+                this.OnFlatSharpDeserialized(__CtorContext);
+            }
+
+            #region Interface Implementation
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleBool3);
+
+            FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
+
+            IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => this.__buffer;
+
+            bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
+            #endregion
+
+            #region Defined Members
+
+            public sealed override Unity.Mathematics.bool3 value
+            {
+                get
+                {
+                    // Bit 0x01 of __mask0 marks __index0Value as filled, and the default of zero
+                    // means not yet read. The bit is set only after a successful read, so a
+                    // missing field throws on every access.
+                    if ((this.__mask0 & 0x01) == 0)
+                    {
+                        this.__index0Value = ReadIndex0Value(this.__buffer, this.__offset, this.__vtable, this.__remainingDepth);
+                        SerializationHelpers.CombineMask(ref this.__mask0, 0x01);
+                    }
+
+                    return this.__index0Value;
+                }
+
+                set
+                {
+                    FSThrow.NotMutable();
+                }
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static Unity.Mathematics.bool3 ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
+            {
+                var positionFromVtable = (int)vtable.OffsetOf(buffer, 0);
+
+                if (positionFromVtable == 0)
+                {
+                    FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleBool3.value");
+                }
+
+                int descriptorOffset = offset + positionFromVtable;
+                return global::FlatSharp.Compiler.Generated.Bool3Serializers.Bool3Codec.Parse(buffer, descriptorOffset, remainingDepth);
+            }
+
+            private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
+
+            #endregion
+        }
+
+        /// <summary>
+        /// Reads the vector once in the constructor and keeps no reference to the buffer. A missing
+        /// field therefore throws during parsing, and the buffer can be released afterwards.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerDisplay("GreedyMutable SingleBool3")]
+        internal sealed class tableReader_bae12681c77943878d7c456808dadbab_GreedyMutable<TInputBuffer> : Unity.Mathematics.Tables.SingleBool3, IFlatBufferDeserializedObject where TInputBuffer : IInputBuffer
+        {
+            private Unity.Mathematics.bool3 __index0Value;
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            public tableReader_bae12681c77943878d7c456808dadbab_GreedyMutable(TInputBuffer buffer, int offset, short remainingDepth) : base(__CtorContext)
+            {
+                VTable4.Create(buffer, offset, out VTable4 vtable);
+                this.__index0Value = ReadIndex0Value(buffer, offset, vtable, remainingDepth);
+                this.OnFlatSharpDeserialized(__CtorContext);
+            }
+
+            #region Interface Implementation
+            global::System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleBool3);
+
+            FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
+
+            /// <summary>
+            /// No buffer is kept. Because the setter can change value, the source bytes may no
+            /// longer match, so a memory copy is refused.
+            /// </summary>
+            IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => null;
+
+            bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => false;
+            #endregion
+
+            #region Defined Members
+            public sealed override Unity.Mathematics.bool3 value
+            {
+                get
+                {
+                    return __index0Value;
+                }
+
+                set
+                {
+                    __index0Value = value;
+                }
+            }
+
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
+            private static Unity.Mathematics.bool3 ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
+            {
+                var positionFromVtable = (int)vtable.OffsetOf(buffer, 0);
+
+                if (positionFromVtable == 0)
+                {
+                    FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleBool3.value");
+                }
+
+                int descriptorOffset = offset + positionFromVtable;
+                return global::FlatSharp.Compiler.Generated.Bool3Serializers.Bool3Codec.Parse(buffer, descriptorOffset, remainingDepth);
+            }
+
+            private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);
+
+            #endregion
+        }
+
+        private static class tableMetadata_292bf255b3684244ada1e6998c427655
+        {
+            public static readonly TableFieldContext value = new TableFieldContext("Unity.Mathematics.Tables.SingleBool3.value", false, false);
+        }
+    }
+}
