@@ -7,14 +7,9 @@ namespace Unity.Mathematics.Tables.Tests
     public class RoundTripTests
     {
         [Fact]
-        public void EveryValueTypeHasItsTwoTables()
-        {
-            Assert.Equal(61, Values.Types.Length);
-        }
-
-        [Fact]
         public void SingleValueIsWrittenAndReadBack()
         {
+            Assert.Equal(61, Values.Types.Length);
             foreach (var valueType in Values.Types)
             {
                 var table = Activator.CreateInstance(Values.SingleTable(valueType));

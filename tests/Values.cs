@@ -81,12 +81,26 @@ namespace Unity.Mathematics.Tables.Tests
             return list;
         }
 
-        public static object Get(object table, string field) => table.GetType().GetProperty(field).GetValue(table);
+        public static object Get(object table, string field) => Unwrap(() => table.GetType().GetProperty(field).GetValue(table));
 
-        public static void Set(object table, string field, object value) => table.GetType().GetProperty(field).SetValue(table, value);
+        public static void Set(object table, string field, object value) => Unwrap(() => { table.GetType().GetProperty(field).SetValue(table, value); return null; });
+
+        /// <summary>Lets a reflected call fail with its own exception.</summary>
+        public static object Unwrap(Func<object> call)
+        {
+            try
+            {
+                return call();
+            }
+            catch (System.Reflection.TargetInvocationException e)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+                throw;
+            }
+        }
 
         /// <summary>Writes a table through its own Serializer into a buffer of GetMaxSize bytes.</summary>
-        public static byte[] Write(object table) => (byte[])typeof(Values).GetMethod(nameof(WriteOf)).MakeGenericMethod(table.GetType()).Invoke(null, new[] { table });
+        public static byte[] Write(object table) => (byte[])Unwrap(() => typeof(Values).GetMethod(nameof(WriteOf)).MakeGenericMethod(table.GetType()).Invoke(null, new[] { table }));
 
         public static byte[] WriteOf<TTable>(TTable table) where TTable : class, IFlatBufferSerializable<TTable>
         {
@@ -102,15 +116,32 @@ namespace Unity.Mathematics.Tables.Tests
             var serializer = tableType.GetProperty("Serializer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static).GetValue(null);
             var parse = serializer.GetType().GetInterfaces().Single(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(ISerializer<>))
                 .GetMethod("Parse", new[] { typeof(byte[]), typeof(FlatBufferDeserializationOption?) });
-            try
+            return Unwrap(() => parse.Invoke(serializer, new object[] { data, option }));
+        }
+
+        /// <summary>Calls the generic static <paramref name="method"/> of <paramref name="type"/> for one value type.</summary>
+        public static void Call(Type type, string method, Type valueType)
+        {
+            Unwrap(() => type.GetMethod(method).MakeGenericMethod(valueType).Invoke(null, null));
+        }
+
+        /// <summary>Runs a generic check for all 61 types and reports every type that fails.</summary>
+        public static void ForEachType(Type type, string method)
+        {
+            var failures = new List<string>();
+            foreach (var valueType in Types)
             {
-                return parse.Invoke(serializer, new object[] { data, option });
+                try
+                {
+                    Call(type, method, valueType);
+                }
+                catch (Exception e)
+                {
+                    failures.Add($"{valueType.Name}: {e.GetType().Name}: {e.Message.Replace('\n', ' ')} @ {e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains(".cs:line"))}");
+                }
             }
-            catch (System.Reflection.TargetInvocationException e)
-            {
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-                throw;
-            }
+
+            Xunit.Assert.True(failures.Count == 0, string.Join("\n", failures));
         }
 
         public static List<object> Items(object list) => ((IEnumerable)list).Cast<object>().ToList();
