@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
@@ -10,37 +11,38 @@ namespace Unity.Mathematics.Tables.Tests
         public void SingleValueIsWrittenAndReadBack()
         {
             Assert.Equal(61, Values.Types.Length);
-            foreach (var valueType in Values.Types)
+            Values.ForEachType(typeof(RoundTripTests), nameof(RoundTripValue));
+        }
+
+        public static void RoundTripValue<T>() where T : unmanaged
+        {
+            var table = Activator.CreateInstance(Values.SingleTable(typeof(T)));
+            T value = Values.MakeOf<T>(1);
+            Values.Set(table, "value", value);
+
+            var data = Values.Write(table);
+            var parsed = Values.Parse(table.GetType(), data);
+            Array.Clear(data);
+
+            Assert.Equal(value, (T)Values.Get(parsed, "value"));
+        }
+
+        [Fact]
+        public void ListOfValuesIsWrittenAndReadBack() => Values.ForEachType(typeof(RoundTripTests), nameof(RoundTripList));
+
+        public static void RoundTripList<T>() where T : unmanaged
+        {
+            foreach (int count in new[] { 3, 0 })
             {
-                var table = Activator.CreateInstance(Values.SingleTable(valueType));
-                var value = Values.Make(valueType, 1);
-                Values.Set(table, "value", value);
+                var table = Activator.CreateInstance(Values.ArrayTable(typeof(T)));
+                var list = Enumerable.Range(1, count).Select(Values.MakeOf<T>).ToList();
+                Values.Set(table, "values", list);
 
                 var data = Values.Write(table);
                 var parsed = Values.Parse(table.GetType(), data);
                 Array.Clear(data);
 
-                Assert.True(value.Equals(Values.Get(parsed, "value")), valueType.Name);
-            }
-        }
-
-        [Fact]
-        public void ListOfValuesIsWrittenAndReadBack()
-        {
-            foreach (var valueType in Values.Types)
-            {
-                foreach (int count in new[] { 3, 0 })
-                {
-                    var table = Activator.CreateInstance(Values.ArrayTable(valueType));
-                    var list = Values.MakeList(valueType, count);
-                    Values.Set(table, "values", list);
-
-                    var data = Values.Write(table);
-                    var parsed = Values.Parse(table.GetType(), data);
-                    Array.Clear(data);
-
-                    Assert.True(Values.Items(list).SequenceEqual(Values.Items(Values.Get(parsed, "values"))), $"{valueType.Name} x{count}");
-                }
+                Assert.Equal(list, (IList<T>)Values.Get(parsed, "values"));
             }
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -28,17 +27,10 @@ namespace Unity.Mathematics.Tables.Tests
             return typeof(SingleInt4).Assembly.GetType("Unity.Mathematics.Tables." + prefix + name, throwOnError: true);
         }
 
-        /// <summary>Item <paramref name="item"/> of a list of <paramref name="valueType"/>.</summary>
-        public static object Make(Type valueType, int item)
-        {
-            return typeof(Values).GetMethod(nameof(MakeOf)).MakeGenericMethod(valueType).Invoke(null, new object[] { item });
-        }
-
         public static T MakeOf<T>(int item) where T : unmanaged
         {
             string name = typeof(T).Name;
             var bytes = new byte[System.Runtime.CompilerServices.Unsafe.SizeOf<T>()];
-
             if (name.StartsWith("bool"))
             {
                 for (int k = 0; k < bytes.Length; k++)
@@ -68,17 +60,6 @@ namespace Unity.Mathematics.Tables.Tests
             }
 
             return MemoryMarshal.Read<T>(bytes);
-        }
-
-        public static IList MakeList(Type valueType, int count)
-        {
-            var list = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(valueType));
-            for (int i = 0; i < count; i++)
-            {
-                list.Add(Make(valueType, i + 1));
-            }
-
-            return list;
         }
 
         public static object Get(object table, string field) => Unwrap(() => table.GetType().GetProperty(field).GetValue(table));
@@ -137,13 +118,11 @@ namespace Unity.Mathematics.Tables.Tests
                 }
                 catch (Exception e)
                 {
-                    failures.Add($"{valueType.Name}: {e.GetType().Name}: {e.Message.Replace('\n', ' ')} @ {e.StackTrace?.Split('\n').FirstOrDefault(l => l.Contains(".cs:line"))}");
+                    failures.Add($"{valueType.Name}: {e.GetType().Name}: {e.Message}");
                 }
             }
 
             Xunit.Assert.True(failures.Count == 0, string.Join("\n", failures));
         }
-
-        public static List<object> Items(object list) => ((IEnumerable)list).Cast<object>().ToList();
     }
 }

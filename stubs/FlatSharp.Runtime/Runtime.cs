@@ -34,10 +34,7 @@ namespace FlatSharp
     {
         public FlatBufferDeserializationContext(FlatBufferDeserializationOption options)
         {
-            this.DeserializationOption = options;
         }
-
-        public FlatBufferDeserializationOption DeserializationOption { get; }
     }
 
     /// <summary>
@@ -231,9 +228,9 @@ namespace FlatSharp.Attributes
     [AttributeUsage(AttributeTargets.Property)]
     public sealed class FlatBufferItemAttribute : Attribute
     {
-        public FlatBufferItemAttribute(ushort index) => this.Index = index;
-
-        public ushort Index { get; }
+        public FlatBufferItemAttribute(ushort index)
+        {
+        }
 
         public bool Required { get; set; }
     }
@@ -243,16 +240,7 @@ namespace FlatSharp.Attributes
     {
         public FlatBufferMetadataAttribute(FlatBufferMetadataKind kind, string key, string value)
         {
-            this.Kind = kind;
-            this.Key = key;
-            this.Value = value;
         }
-
-        public FlatBufferMetadataKind Kind { get; }
-
-        public string Key { get; }
-
-        public string Value { get; }
     }
 }
 

@@ -77,23 +77,11 @@ namespace Unity.Mathematics.Tables
 
     [FlatBufferTable(BuildSerializer = true)]
     [FlatBufferMetadata(FlatBufferMetadataKind.FbsAttribute, "fs_serializer", "0")]
-    public class SingleFloat4x2 : global::FlatSharp.IFlatBufferSerializable<SingleFloat4x2>
+    public partial class SingleFloat4x2 : global::FlatSharp.IFlatBufferSerializable<SingleFloat4x2>
     {
-        public SingleFloat4x2()
-        {
-        }
-
-        protected SingleFloat4x2(global::FlatSharp.FlatBufferDeserializationContext context)
-        {
-        }
-
         public SingleFloat4x2(SingleFloat4x2 source)
         {
             this.value = global::FlatSharp.Compiler.Generated.CloneHelpers.Clone(source.value);
-        }
-
-        protected void OnFlatSharpDeserialized(global::FlatSharp.FlatBufferDeserializationContext context)
-        {
         }
 
         public static global::FlatSharp.ISerializer<SingleFloat4x2> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<SingleFloat4x2>(new global::FlatSharp.Compiler.Generated.SingleFloat4x2Serializers.SingleFloat4x2Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);

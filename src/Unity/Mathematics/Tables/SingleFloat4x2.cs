@@ -4,8 +4,7 @@ using Unity.Mathematics;
 
 namespace Unity.Mathematics.Tables
 {
-    [FlatBufferTable]
-    public class SingleFloat4x2
+    public partial class SingleFloat4x2
     {
         public SingleFloat4x2()
         {
@@ -14,11 +13,6 @@ namespace Unity.Mathematics.Tables
         protected SingleFloat4x2(FlatBufferDeserializationContext context)
         {
         }
-
-        /// <summary>
-        /// Required: every reader throws when the buffer's vtable has no entry for this field.
-        /// </summary>
-        [FlatBufferItem(0, Required = true)] public virtual float4x2 value { get; set; }
 
         protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
         {
