@@ -37,7 +37,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat2x2Serializers
         {
             // Reserves 11 bytes on a 4-byte boundary and links the caller's slot at offset to it.
             // Any unused part of the reservation is given back once the real length is known.
-            int startPosition = context.AllocateSpace(11, 4);
+            int startPosition = context.AllocateSpace(11, alignment: 4);
             spanWriter.WriteUOffset(span, offset, startPosition);
 
             // The first 4 bytes of the table hold the signed offset to its vtable, filled in

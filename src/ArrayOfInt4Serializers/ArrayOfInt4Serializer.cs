@@ -43,7 +43,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt4Serializers {
 
             var field0 = value.values;
             // offset0 equal to origOffset means the field got no slot. The vtable entry then
-            // becomes 0, which readers treat as absent, and the vector is not written at line 70.
+            // becomes 0, which readers treat as absent, and the vector is not written at line 90.
             int offset0 = origOffset;
             if (field0 != null)
             {
@@ -270,7 +270,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt4Serializers {
             {
                 get => __index0Value;
                 // Unlike the other readers, this setter accepts any list, including null. Writing
-                // a null list later fails at line 51.
+                // a null list later fails at line 60.
                 set => __index0Value = value;
             }
 

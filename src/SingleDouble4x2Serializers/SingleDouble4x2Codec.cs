@@ -25,7 +25,7 @@ namespace FlatSharp.Compiler.Generated.SingleDouble4x2Serializers
         /// </summary>
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, System.Span<byte> span, Unity.Mathematics.Tables.SingleDouble4x2 value, int offset, SerializationContext context) where TSpanWriter : ISpanWriter
         {
-            // 139 is the worst case: 4 bytes for the vtable soffset, up to 7 bytes of padding to
+            // 75 is the worst case: 4 bytes for the vtable soffset, up to 7 bytes of padding to
             // reach 8-byte alignment, and 64 bytes for the eight doubles.
             var objectBase = context.AllocateSpace(75, 4);
             spanWriter.WriteUOffset(span, offset, objectBase);

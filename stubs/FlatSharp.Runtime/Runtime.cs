@@ -145,7 +145,7 @@ namespace FlatSharp
 
     public interface IFlatBufferSerializable<T> : IFlatBufferSerializable where T : class
     {
-        ISerializer<T> Serializer { get; }
+        new ISerializer<T> Serializer { get; }
     }
 
     public interface IFlatBufferDeserializedObject
