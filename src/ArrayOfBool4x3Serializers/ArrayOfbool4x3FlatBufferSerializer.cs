@@ -146,7 +146,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4x3Serializers
             {
                 // A vtable entry of 0 means the field is missing. Since values is required, that
                 // is rejected as invalid data rather than returned as null.
-                int voffset = vtable.OffsetOf(buffer, 0);
+                ushort voffset = vtable.OffsetOf(buffer, 0);
                 if (voffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool4x3.values");
@@ -212,7 +212,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4x3Serializers
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static IList<global::Unity.Mathematics.bool4x3> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int voffset = vtable.OffsetOf(buffer, 0);
+                ushort voffset = vtable.OffsetOf(buffer, 0);
                 if (voffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool4x3.values");
@@ -266,7 +266,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4x3Serializers
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private static IList<global::Unity.Mathematics.bool4x3> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int voffset = vtable.OffsetOf(buffer, 0);
+                ushort voffset = vtable.OffsetOf(buffer, 0);
                 if (voffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool4x3.values");

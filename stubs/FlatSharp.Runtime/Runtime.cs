@@ -345,7 +345,7 @@ namespace FlatSharp.Internal
             if (fieldCount > 3) item.offset3 = buffer.ReadUShort(fieldsStart + 6);
         }
 
-        public int OffsetOf<TInputBuffer>(TInputBuffer buffer, int index) where TInputBuffer : IInputBuffer
+        public ushort OffsetOf<TInputBuffer>(TInputBuffer buffer, int index) where TInputBuffer : IInputBuffer
         {
             switch (index)
             {
