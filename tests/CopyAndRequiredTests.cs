@@ -16,7 +16,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void CopyIsIndependentOfItsSource() => ForEachType(nameof(CopyTables));
 
-        public static void CopyTables<T>() where T : unmanaged
+        internal static void CopyTables<T>() where T : unmanaged
         {
             var single = Activator.CreateInstance(Values.SingleTable(typeof(T)));
             Values.Set(single, "value", Values.MakeOf<T>(1));
@@ -54,7 +54,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void WritingANullListFailsNamingTheField() => ForEachType(nameof(WriteNullList));
 
-        public static void WriteNullList<T>() where T : unmanaged
+        internal static void WriteNullList<T>() where T : unmanaged
         {
             var table = Activator.CreateInstance(Values.ArrayTable(typeof(T)));
             var e = Assert.Throws<InvalidOperationException>(() => Values.Write(table));
@@ -67,7 +67,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void ReadingATableWithoutTheFieldFailsNamingTheField() => ForEachType(nameof(ReadMissingField));
 
-        public static void ReadMissingField<T>() where T : unmanaged
+        internal static void ReadMissingField<T>() where T : unmanaged
         {
             foreach (var (tableType, field) in new[] { (Values.SingleTable(typeof(T)), "value"), (Values.ArrayTable(typeof(T)), "values") })
             {

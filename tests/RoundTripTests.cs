@@ -14,7 +14,7 @@ namespace Unity.Mathematics.Tables.Tests
             Values.ForEachType(typeof(RoundTripTests), nameof(RoundTripValue));
         }
 
-        public static void RoundTripValue<T>() where T : unmanaged
+        internal static void RoundTripValue<T>() where T : unmanaged
         {
             var table = Activator.CreateInstance(Values.SingleTable(typeof(T)));
             T value = Values.MakeOf<T>(1);
@@ -30,7 +30,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void ListOfValuesIsWrittenAndReadBack() => Values.ForEachType(typeof(RoundTripTests), nameof(RoundTripList));
 
-        public static void RoundTripList<T>() where T : unmanaged
+        internal static void RoundTripList<T>() where T : unmanaged
         {
             foreach (int count in new[] { 3, 0 })
             {

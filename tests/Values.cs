@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using FlatSharp;
 
@@ -103,7 +104,7 @@ namespace Unity.Mathematics.Tables.Tests
         /// <summary>Calls the generic static <paramref name="method"/> of <paramref name="type"/> for one value type.</summary>
         public static void Call(Type type, string method, Type valueType)
         {
-            Unwrap(() => type.GetMethod(method).MakeGenericMethod(valueType).Invoke(null, null));
+            Unwrap(() => type.GetMethod(method, BindingFlags.Static | BindingFlags.NonPublic).MakeGenericMethod(valueType).Invoke(null, null));
         }
 
         /// <summary>Runs a generic check for all 61 types and reports every type that fails.</summary>

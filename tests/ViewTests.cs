@@ -15,7 +15,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void ViewsReadValuesAndListsInPlace() => ForEachType(nameof(ReadViews));
 
-        public static void ReadViews<T>() where T : unmanaged
+        internal static void ReadViews<T>() where T : unmanaged
         {
             var single = Activator.CreateInstance(Values.SingleTable(typeof(T)));
             T value = Values.MakeOf<T>(2);
@@ -56,7 +56,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void ViewsAreReadOnly() => ForEachType(nameof(RefuseChanges));
 
-        public static void RefuseChanges<T>() where T : unmanaged
+        internal static void RefuseChanges<T>() where T : unmanaged
         {
             var single = Activator.CreateInstance(Values.SingleTable(typeof(T)));
             Values.Set(single, "value", Values.MakeOf<T>(1));
@@ -92,7 +92,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void GreedyMutableResultIsEditable() => ForEachType(nameof(EditParsed));
 
-        public static void EditParsed<T>() where T : unmanaged
+        internal static void EditParsed<T>() where T : unmanaged
         {
             var single = Activator.CreateInstance(Values.SingleTable(typeof(T)));
             Values.Set(single, "value", Values.MakeOf<T>(1));
@@ -113,7 +113,7 @@ namespace Unity.Mathematics.Tables.Tests
         [Fact]
         public void GreedyWasExcludedFromGeneration() => ForEachType(nameof(RefuseGreedy));
 
-        public static void RefuseGreedy<T>() where T : unmanaged
+        internal static void RefuseGreedy<T>() where T : unmanaged
         {
             var single = Activator.CreateInstance(Values.SingleTable(typeof(T)));
             var table = Activator.CreateInstance(Values.ArrayTable(typeof(T)));
