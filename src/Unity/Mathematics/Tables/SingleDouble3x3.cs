@@ -29,6 +29,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Virtual so each reader can override it. The lazy and progressive readers throw on set.
         /// </summary>
+        [FlatBufferItem(0)]
         public virtual double3x3 value { get; set;}
 
         protected void OnFlatSharpDeserialized(FlatBufferDeserializationContext context)
