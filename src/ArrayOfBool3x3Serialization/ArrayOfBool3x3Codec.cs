@@ -17,7 +17,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
             // catch a missing required field.
             if (@values != null)
             {
-                maxSize += FlatSharp.Compiler.Generated.N1A3F5D864D0445F42FAEC48ECAC8848E5AD7F513E1C89AE8EC026F199189C4DA.VectorCodec.GetMaxSize(@values);
+                maxSize += FlatSharp.Compiler.Generated.Bool3x3Vectors.VectorCodec.GetMaxSize(@values);
             }
             return maxSize;
         }
@@ -69,7 +69,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
             {
                 // The vector is written after the table and vtable are finished. Its offset goes
                 // into the slot reserved at __resolved_0_values_offset.
-                FlatSharp.Compiler.Generated.N1A3F5D864D0445F42FAEC48ECAC8848E5AD7F513E1C89AE8EC026F199189C4DA.VectorCodec.Serialize(spanWriter, span, __resolved_0_values, __resolved_0_values_offset, context);
+                FlatSharp.Compiler.Generated.Bool3x3Vectors.VectorCodec.Serialize(spanWriter, span, __resolved_0_values, __resolved_0_values_offset, context);
             }
         }
 
@@ -141,7 +141,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
                 var __index = offset + vOffset;
                 // remainingDepth is passed down so nested reads stay within the depth limit given
                 // by the caller.
-                return FlatSharp.Compiler.Generated.N1A3F5D864D0445F42FAEC48ECAC8848E5AD7F513E1C89AE8EC026F199189C4DA.VectorCodec.Parse_Lazy<TInputBuffer>(buffer, __index, remainingDepth, FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Codec.TableMetadata.@values);
+                return FlatSharp.Compiler.Generated.Bool3x3Vectors.VectorCodec.Parse_Lazy<TInputBuffer>(buffer, __index, remainingDepth, FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Codec.TableMetadata.@values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
@@ -203,7 +203,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool3x3.values");
                 }
                 var __index = offset + vOffset;
-                return FlatSharp.Compiler.Generated.N1A3F5D864D0445F42FAEC48ECAC8848E5AD7F513E1C89AE8EC026F199189C4DA.VectorCodec.Parse_Progressive<TInputBuffer>(buffer, __index, remainingDepth, FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Codec.TableMetadata.@values);
+                return FlatSharp.Compiler.Generated.Bool3x3Vectors.VectorCodec.Parse_Progressive<TInputBuffer>(buffer, __index, remainingDepth, FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Codec.TableMetadata.@values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
@@ -255,7 +255,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool3x3.values");
                 }
                 var __index = offset + vOffset;
-                return FlatSharp.Compiler.Generated.N1A3F5D864D0445F42FAEC48ECAC8848E5AD7F513E1C89AE8EC026F199189C4DA.VectorCodec.Parse_GreedyMutable<TInputBuffer>(buffer, __index, remainingDepth, FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Codec.TableMetadata.@values);
+                return FlatSharp.Compiler.Generated.Bool3x3Vectors.VectorCodec.Parse_GreedyMutable<TInputBuffer>(buffer, __index, remainingDepth, FlatSharp.Compiler.Generated.ArrayOfBool3x3Serialization.ArrayOfBool3x3Codec.TableMetadata.@values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);

@@ -18,7 +18,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
             global::System.Collections.Generic.IList<global::Unity.Mathematics.double2>? list = value.values;
             if ((global::System.Object?)list != null)
             {
-                num += global::FlatSharp.Compiler.Generated.N473159DE5A7A21D2B09A61BB7B975FED2E2022CFF2F138A6D407B1D22319FD63.Double2VectorCodec.GetMaxSize(list);
+                num += global::FlatSharp.Compiler.Generated.Double2Vectors.Double2VectorCodec.GetMaxSize(list);
             }
             return num;
         }
@@ -72,7 +72,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
             // that slot was laid out.
             if (num3 != offset2)
             {
-                global::FlatSharp.Compiler.Generated.N473159DE5A7A21D2B09A61BB7B975FED2E2022CFF2F138A6D407B1D22319FD63.Double2VectorCodec.Serialize<TSpanWriter>(spanWriter, span, list, num3, context);
+                global::FlatSharp.Compiler.Generated.Double2Vectors.Double2VectorCodec.Serialize<TSpanWriter>(spanWriter, span, list, num3, context);
             }
         }
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -170,7 +170,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
                 // Vtable positions are relative to the table start.
                 offset2 = offset + num;
                 // remainingDepth is passed on, so nested reads share one depth limit.
-                return global::FlatSharp.Compiler.Generated.N473159DE5A7A21D2B09A61BB7B975FED2E2022CFF2F138A6D407B1D22319FD63.Double2VectorCodec.Parse_Lazy<TInputBuffer>(buffer, offset2, remainingDepth, global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2Serializer.tableMetadata_0ba42c8162a341f2b1e287da7a38e826.values);
+                return global::FlatSharp.Compiler.Generated.Double2Vectors.Double2VectorCodec.Parse_Lazy<TInputBuffer>(buffer, offset2, remainingDepth, global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2Serializer.tableMetadata_0ba42c8162a341f2b1e287da7a38e826.values);
             }
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.Lazy);
         }
@@ -252,7 +252,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
                     global::FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(@"Unity.Mathematics.Tables.ArrayOfDouble2.values");
                 }
                 offset2 = offset + num;
-                return global::FlatSharp.Compiler.Generated.N473159DE5A7A21D2B09A61BB7B975FED2E2022CFF2F138A6D407B1D22319FD63.Double2VectorCodec.Parse_Progressive<TInputBuffer>(buffer, offset2, remainingDepth, global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2Serializer.tableMetadata_0ba42c8162a341f2b1e287da7a38e826.values);
+                return global::FlatSharp.Compiler.Generated.Double2Vectors.Double2VectorCodec.Parse_Progressive<TInputBuffer>(buffer, offset2, remainingDepth, global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2Serializer.tableMetadata_0ba42c8162a341f2b1e287da7a38e826.values);
             }
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.Progressive);
         }
@@ -325,7 +325,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
                     global::FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet(@"Unity.Mathematics.Tables.ArrayOfDouble2.values");
                 }
                 offset2 = offset + num;
-                return global::FlatSharp.Compiler.Generated.N473159DE5A7A21D2B09A61BB7B975FED2E2022CFF2F138A6D407B1D22319FD63.Double2VectorCodec.Parse_GreedyMutable<TInputBuffer>(buffer, offset2, remainingDepth, global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2Serializer.tableMetadata_0ba42c8162a341f2b1e287da7a38e826.values);
+                return global::FlatSharp.Compiler.Generated.Double2Vectors.Double2VectorCodec.Parse_GreedyMutable<TInputBuffer>(buffer, offset2, remainingDepth, global::FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization.ArrayOfDouble2Serializer.tableMetadata_0ba42c8162a341f2b1e287da7a38e826.values);
             }
             private static readonly global::FlatSharp.FlatBufferDeserializationContext __CtorContext = new global::FlatSharp.FlatBufferDeserializationContext(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
         }

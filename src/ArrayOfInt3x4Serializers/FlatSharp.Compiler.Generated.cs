@@ -13,7 +13,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3x4Serializers
             if (value.values is {} values_value)
             {
                 
-                __maxSize += FlatSharp.Compiler.Generated.N50119D97BB9F1EADBDE98CB9E2B8B172E3A949C4F4BB8BDF3FE98BF950094DD8.Int3x4VectorSerializer.GetMaxSize(values_value);
+                __maxSize += FlatSharp.Compiler.Generated.Int3x4Vectors.Int3x4VectorSerializer.GetMaxSize(values_value);
             }
 
             return __maxSize;
@@ -72,7 +72,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3x4Serializers
             // vector serializer then fills the 4-byte offset slot reserved at values_offset.
             if (values_offset != tableOffset)
             {
-                FlatSharp.Compiler.Generated.N50119D97BB9F1EADBDE98CB9E2B8B172E3A949C4F4BB8BDF3FE98BF950094DD8.Int3x4VectorSerializer.Serialize(spanWriter, span, values_value, values_offset, context);
+                FlatSharp.Compiler.Generated.Int3x4Vectors.Int3x4VectorSerializer.Serialize(spanWriter, span, values_value, values_offset, context);
             }
         }
 
@@ -143,7 +143,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3x4Serializers
                     // The delta is relative to the table start. The result points at the offset
                     // slot that leads to the vector, not at the vector data.
                     int absoluteOffset = offset + delta;
-                    return FlatSharp.Compiler.Generated.N50119D97BB9F1EADBDE98CB9E2B8B172E3A949C4F4BB8BDF3FE98BF950094DD8.Int3x4VectorSerializer.Parse_Lazy(buffer, absoluteOffset, remainingDepth, tableMetadata_c3722ad016f047a8bf738133055fedb8.values);
+                    return FlatSharp.Compiler.Generated.Int3x4Vectors.Int3x4VectorSerializer.Parse_Lazy(buffer, absoluteOffset, remainingDepth, tableMetadata_c3722ad016f047a8bf738133055fedb8.values);
                 }
 
                 private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
@@ -209,7 +209,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3x4Serializers
                     }
 
                     int absoluteOffset = offset + delta;
-                    return FlatSharp.Compiler.Generated.N50119D97BB9F1EADBDE98CB9E2B8B172E3A949C4F4BB8BDF3FE98BF950094DD8.Int3x4VectorSerializer.Parse_Progressive(buffer, absoluteOffset, remainingDepth, tableMetadata_c3722ad016f047a8bf738133055fedb8.values);
+                    return FlatSharp.Compiler.Generated.Int3x4Vectors.Int3x4VectorSerializer.Parse_Progressive(buffer, absoluteOffset, remainingDepth, tableMetadata_c3722ad016f047a8bf738133055fedb8.values);
                 }
 
                 private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
@@ -264,7 +264,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt3x4Serializers
                     }
 
                     int absoluteOffset = offset + delta;
-                    return FlatSharp.Compiler.Generated.N50119D97BB9F1EADBDE98CB9E2B8B172E3A949C4F4BB8BDF3FE98BF950094DD8.Int3x4VectorSerializer.Parse_GreedyMutable(buffer, absoluteOffset, remainingDepth, tableMetadata_c3722ad016f047a8bf738133055fedb8.values);
+                    return FlatSharp.Compiler.Generated.Int3x4Vectors.Int3x4VectorSerializer.Parse_GreedyMutable(buffer, absoluteOffset, remainingDepth, tableMetadata_c3722ad016f047a8bf738133055fedb8.values);
                 }
 
                 private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);

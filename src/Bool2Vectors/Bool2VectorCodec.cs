@@ -41,7 +41,7 @@ namespace FlatSharp.Compiler.Generated.Bool2Vectors {
                 for (int i = 0; i < array.Length; i++)
                 {
                     Unity.Mathematics.bool2 item = array[i];
-                    FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                    FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
                     vectorOffset += 2;
                 }
             }
@@ -50,7 +50,7 @@ namespace FlatSharp.Compiler.Generated.Bool2Vectors {
                 for (int j = 0; j < list.Count; j++)
                 {
                     Unity.Mathematics.bool2 item = list[j];
-                    FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                    FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
                     vectorOffset += 2;
                 }
             }
@@ -61,7 +61,7 @@ namespace FlatSharp.Compiler.Generated.Bool2Vectors {
                 for (int k = 0; k < count; k++)
                 {
                     Unity.Mathematics.bool2 item = value[k];
-                    FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                    FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
                     vectorOffset += 2;
                 }
             }
@@ -141,7 +141,7 @@ namespace FlatSharp.Compiler.Generated.Bool2Vectors {
                 // The shift by 1 multiplies by the 2-byte item size, so index 5 reads at the item
                 // base plus 10.
                 int offset = this.offset + (index << 1);
-                return FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -355,7 +355,7 @@ namespace FlatSharp.Compiler.Generated.Bool2Vectors {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private Unity.Mathematics.bool2 UnsafeParseFromOffset(int offset)
             {
-                return FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -455,7 +455,7 @@ namespace FlatSharp.Compiler.Generated.Bool2Vectors {
                 System.Collections.Generic.List<Unity.Mathematics.bool2> list = (this.list = new System.Collections.Generic.List<Unity.Mathematics.bool2>());
                 for (int i = 0; i < itemCount; i++)
                 {
-                    Unity.Mathematics.bool2 item = FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                    Unity.Mathematics.bool2 item = FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
                     list.Add(item);
                     offset += 2;
                 }

@@ -46,7 +46,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
                 for (int i = 0; i < valueAsArray.Length; ++i)
                 {
                     global::Unity.Mathematics.bool4 tmpValue = valueAsArray[i];
-                    global::FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, tmpValue, tmpOffset);
+                    global::FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, tmpValue, tmpOffset);
                     tmpOffset += 4;
                 }
 
@@ -59,7 +59,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
                 for (int i = 0; i < valueAsList.Count; ++i)
                 {
                     global::Unity.Mathematics.bool4 tmpValue = valueAsList[i];
-                    global::FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, tmpValue, tmpOffset);
+                    global::FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, tmpValue, tmpOffset);
                     tmpOffset += 4;
                 }
 
@@ -71,7 +71,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
             for (int i = 0; i < count; ++i)
             {
                 global::Unity.Mathematics.bool4 tmpValue = value[i];
-                global::FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, tmpValue, tmpOffset);
+                global::FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, tmpValue, tmpOffset);
                 tmpOffset += 4;
             }
         }
@@ -194,7 +194,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
             private global::Unity.Mathematics.bool4 UnsafeParseItem(int index)
             {
                 int itemOffset = this.offset + (index << 2);
-                return global::FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Parse<TInputBuffer>(this.buffer, itemOffset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Parse<TInputBuffer>(this.buffer, itemOffset, this.remainingDepth);
             }
 
             [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -433,7 +433,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
             [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.bool4 UnsafeParseFromOffset(int offset)
             {
-                return global::FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Parse<TInputBuffer>(this.buffer, offset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Parse<TInputBuffer>(this.buffer, offset, this.remainingDepth);
             }
 
             [MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -545,7 +545,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
                 // A count of zero yields an empty, still-mutable list.
                 for (int i = 0; i < count; ++i)
                 {
-                    global::Unity.Mathematics.bool4 item = global::FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                    global::Unity.Mathematics.bool4 item = global::FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Parse<TInputBuffer>(buffer, offset, remainingDepth);
                     list.Add(item);
                     
                     offset += 4;

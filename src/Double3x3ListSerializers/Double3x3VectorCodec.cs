@@ -36,7 +36,7 @@ internal static class Double3x3VectorCodec {
                 for (int i = 0; i < array.Length; ++i)
                 {
                     var __item = array[i];
-                    global::FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252.Double3x3Codec.Serialize(spanWriter, span, __item, __vectorOffset);
+                    global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Serialize(spanWriter, span, __item, __vectorOffset);
                     __vectorOffset += 72;
                 }
             }
@@ -45,7 +45,7 @@ internal static class Double3x3VectorCodec {
                 for (int i = 0; i < list.Count; ++i)
                 {
                     var __item = list[i];
-                    global::FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252.Double3x3Codec.Serialize(spanWriter, span, __item, __vectorOffset);
+                    global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Serialize(spanWriter, span, __item, __vectorOffset);
                     __vectorOffset += 72;
                 }
             }
@@ -54,7 +54,7 @@ internal static class Double3x3VectorCodec {
                 for (int i = 0; i < count; ++i)
                 {
                     var __item = value[i];
-                    global::FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252.Double3x3Codec.Serialize(spanWriter, span, __item, __vectorOffset);
+                    global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Serialize(spanWriter, span, __item, __vectorOffset);
                     __vectorOffset += 72;
                 }
             }
@@ -150,7 +150,7 @@ internal static class Double3x3VectorCodec {
             private global::Unity.Mathematics.double3x3 UnsafeParseItem(int index)
             {
                 int __itemOffset = this.offset + checked(((int)(index * 72)));
-                return global::FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252.Double3x3Codec.Parse(this.buffer, __itemOffset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Parse(this.buffer, __itemOffset, this.remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -321,7 +321,7 @@ internal static class Double3x3VectorCodec {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.double3x3 UnsafeParseFromOffset(int offset)
             {
-                return global::FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252.Double3x3Codec.Parse(this.buffer, offset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Parse(this.buffer, offset, this.remainingDepth);
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -377,7 +377,7 @@ internal static class Double3x3VectorCodec {
                 this.list = list;
                 for (int i = 0; i < count; i++)
                 {
-                    var __item = global::FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252.Double3x3Codec.Parse(buffer, offset, remainingDepth);
+                    var __item = global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Parse(buffer, offset, remainingDepth);
                     list.Add(__item);
                     offset += 72;
                 }

@@ -45,7 +45,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
                 for (int i = 0; i < items.Length; i++)
                 {
                     var item = items[i];
-                    global::FlatSharp.Compiler.Generated.N97AF03EB596C8E05D5F5E399F074FEF28757E79355F9F62FFCE4E413F4858800.Double3x4Serializer.Serialize(spanWriter, span, item, __vectorOffset);
+                    global::FlatSharp.Compiler.Generated.Double3x4Serializers.Double3x4Serializer.Serialize(spanWriter, span, item, __vectorOffset);
                     __vectorOffset += 96;
                 }
             }
@@ -54,7 +54,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
                 for (int i = 0; i < listItems.Count; i++)
                 {
                     var item = listItems[i];
-                    global::FlatSharp.Compiler.Generated.N97AF03EB596C8E05D5F5E399F074FEF28757E79355F9F62FFCE4E413F4858800.Double3x4Serializer.Serialize(spanWriter, span, item, __vectorOffset);
+                    global::FlatSharp.Compiler.Generated.Double3x4Serializers.Double3x4Serializer.Serialize(spanWriter, span, item, __vectorOffset);
                     __vectorOffset += 96;
                 }
             }
@@ -65,7 +65,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
                 for (int i = 0; i < __count; i++)
                 {
                     var item = value[i];
-                    global::FlatSharp.Compiler.Generated.N97AF03EB596C8E05D5F5E399F074FEF28757E79355F9F62FFCE4E413F4858800.Double3x4Serializer.Serialize(spanWriter, span, item, __vectorOffset);
+                    global::FlatSharp.Compiler.Generated.Double3x4Serializers.Double3x4Serializer.Serialize(spanWriter, span, item, __vectorOffset);
                     __vectorOffset += 96;
                 }
             }
@@ -159,7 +159,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
                 // Checked so that a large index cannot wrap into a smaller, wrong offset. Callers
                 // must validate the index first, as SafeParseItem does.
                 int itemOffset = this.offset + checked(96 * index);
-                return global::FlatSharp.Compiler.Generated.N97AF03EB596C8E05D5F5E399F074FEF28757E79355F9F62FFCE4E413F4858800.Double3x4Serializer.Parse(this.buffer, itemOffset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Double3x4Serializers.Double3x4Serializer.Parse(this.buffer, itemOffset, this.remainingDepth);
             }
 
 
@@ -391,7 +391,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.double3x4 UnsafeParseFromOffset(int offset)
             {
-                return global::FlatSharp.Compiler.Generated.N97AF03EB596C8E05D5F5E399F074FEF28757E79355F9F62FFCE4E413F4858800.Double3x4Serializer.Parse(this.buffer, offset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Double3x4Serializers.Double3x4Serializer.Parse(this.buffer, offset, this.remainingDepth);
             }
             
 
@@ -501,7 +501,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
                 // gives an empty list that can still be added to.
                 for (int i = 0; i < count; ++i)
                 {
-                    var item = global::FlatSharp.Compiler.Generated.N97AF03EB596C8E05D5F5E399F074FEF28757E79355F9F62FFCE4E413F4858800.Double3x4Serializer.Parse(buffer, offset, remainingDepth);
+                    var item = global::FlatSharp.Compiler.Generated.Double3x4Serializers.Double3x4Serializer.Parse(buffer, offset, remainingDepth);
                     list.Add(item);
                     offset += 96;
                 }

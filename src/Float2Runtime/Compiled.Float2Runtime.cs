@@ -47,7 +47,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
                 for (int i = 0; i < itemsArray.Length; ++i)
                 {
                     global::Unity.Mathematics.float2 item = itemsArray[i];
-                    global::FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, itemOffset);
+                    global::FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, itemOffset);
 
                     itemOffset += 8;
                 }
@@ -60,7 +60,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
                 for (int i = 0; i < itemsList.Count; ++i)
                 {
                     global::Unity.Mathematics.float2 item = itemsList[i];
-                    global::FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, itemOffset);
+                    global::FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, itemOffset);
 
                     itemOffset += 8;
                 }
@@ -71,7 +71,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             for (int i = 0; i < count; ++i)
             {
                 global::Unity.Mathematics.float2 item = value[i];
-                global::FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, itemOffset);
+                global::FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, itemOffset);
 
                 itemOffset += 8;
             }
@@ -147,7 +147,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             private global::Unity.Mathematics.float2 UnsafeParseItem(int index)
             {
                 int itemOffset = this.offset + (index * 8);
-                return FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Parse(this.buffer, itemOffset, this.remainingDepth);
+                return FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Parse(this.buffer, itemOffset, this.remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -380,7 +380,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.float2 UnsafeParseFromOffset(int offset)
             {
-                return FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Parse(this.buffer, offset, this.remainingDepth);
+                return FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Parse(this.buffer, offset, this.remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -501,7 +501,7 @@ namespace FlatSharp.Compiler.Generated.Float2Runtime
                 for (int i = 0; i < count; ++i)
                 {
 
-                    var item = FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Parse(buffer, offset, remainingDepth);
+                    var item = FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Parse(buffer, offset, remainingDepth);
                     list.Add(item);
                     offset += 8;
                 }

@@ -32,7 +32,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
             if (array != null) {
                 for (i = 0; i < array.Length; i++) {
                     item = array[i];
-                    FlatSharp.Compiler.Generated.ND0ACE2A7C8F999BC211B167E56DC74D9A2B8CF75BED2929CFF141C21E10F79F7.Float3x3Codec.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
+                    FlatSharp.Compiler.Generated.Float3x3Codecs.Float3x3Codec.Serialize<TSpanWriter>(spanWriter, span, item, vectorOffset);
                     vectorOffset += 36;
                 }
                 return;
@@ -41,7 +41,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
             if ((object)list != null) {
                 for (int j = 0; j < list.Count; j++) {
                     Unity.Mathematics.float3x3 listItem = list[j];
-                    FlatSharp.Compiler.Generated.ND0ACE2A7C8F999BC211B167E56DC74D9A2B8CF75BED2929CFF141C21E10F79F7.Float3x3Codec.Serialize<TSpanWriter>(spanWriter, span, listItem, vectorOffset);
+                    FlatSharp.Compiler.Generated.Float3x3Codecs.Float3x3Codec.Serialize<TSpanWriter>(spanWriter, span, listItem, vectorOffset);
                     vectorOffset += 36;
                 }
                 return;
@@ -50,7 +50,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
             // the list must not change size while this runs.
             for (int k = 0; k < count; k++) {
                 Unity.Mathematics.float3x3 current = value[k];
-                FlatSharp.Compiler.Generated.ND0ACE2A7C8F999BC211B167E56DC74D9A2B8CF75BED2929CFF141C21E10F79F7.Float3x3Codec.Serialize<TSpanWriter>(spanWriter, span, current, vectorOffset);
+                FlatSharp.Compiler.Generated.Float3x3Codecs.Float3x3Codec.Serialize<TSpanWriter>(spanWriter, span, current, vectorOffset);
                 vectorOffset += 36;
             }
         }
@@ -115,7 +115,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
                 // For example, index 2 sits at offset + 72. The multiplication is checked against
                 // int overflow.
                 int itemOffset = offset + checked(36 * index);
-                return FlatSharp.Compiler.Generated.ND0ACE2A7C8F999BC211B167E56DC74D9A2B8CF75BED2929CFF141C21E10F79F7.Float3x3Codec.Parse<TInputBuffer>(buffer, itemOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Float3x3Codecs.Float3x3Codec.Parse<TInputBuffer>(buffer, itemOffset, remainingDepth);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private void UnsafeWriteThrough(int index, Unity.Mathematics.float3x3 value) {
@@ -292,7 +292,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private Unity.Mathematics.float3x3 UnsafeParseFromOffset(int offset) {
-                return FlatSharp.Compiler.Generated.ND0ACE2A7C8F999BC211B167E56DC74D9A2B8CF75BED2929CFF141C21E10F79F7.Float3x3Codec.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Float3x3Codecs.Float3x3Codec.Parse<TInputBuffer>(buffer, offset, remainingDepth);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private void UnsafeWriteThrough(int index, Unity.Mathematics.float3x3 value) {
@@ -373,7 +373,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
                 // a count larger than the buffer holds fails while constructing, not later on
                 // access.
                 for (int i = 0; i < vectorCount; i++) {
-                    Unity.Mathematics.float3x3 item = FlatSharp.Compiler.Generated.ND0ACE2A7C8F999BC211B167E56DC74D9A2B8CF75BED2929CFF141C21E10F79F7.Float3x3Codec.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                    Unity.Mathematics.float3x3 item = FlatSharp.Compiler.Generated.Float3x3Codecs.Float3x3Codec.Parse<TInputBuffer>(buffer, offset, remainingDepth);
                     items.Add(item);
                     offset += 36;
                 }

@@ -27,7 +27,7 @@ namespace FlatSharp.Compiler.Generated.Int3x2ListSerialization
                 for (var i = 0; i < tArray.Length; ++i)
                 {
                     var item = tArray[i];
-                    global::FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorWriteOffset);
+                    global::FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorWriteOffset);
                     vectorWriteOffset += 24;
                 }
             }
@@ -36,7 +36,7 @@ namespace FlatSharp.Compiler.Generated.Int3x2ListSerialization
                 for (var i = 0; i < tList.Count; ++i)
                 {
                     var item = tList[i];
-                    global::FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorWriteOffset);
+                    global::FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorWriteOffset);
                     vectorWriteOffset += 24;
                 }
             }
@@ -45,7 +45,7 @@ namespace FlatSharp.Compiler.Generated.Int3x2ListSerialization
                 for (var i = 0; i < length; ++i)
                 {
                     var item = value[i];
-                    global::FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorWriteOffset);
+                    global::FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, item, vectorWriteOffset);
                     vectorWriteOffset += 24;
                 }
             }
@@ -125,7 +125,7 @@ namespace FlatSharp.Compiler.Generated.Int3x2ListSerialization
             private Unity.Mathematics.int3x2 UnsafeParseItem(int index)
             {
                 var vectorOffset = this.offset + checked(24 * index);
-                return global::FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Parse<TInputBuffer>(this.buffer, vectorOffset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Parse<TInputBuffer>(this.buffer, vectorOffset, this.remainingDepth);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private void UnsafeWriteThrough(int index, Unity.Mathematics.int3x2 value)
@@ -305,7 +305,7 @@ namespace FlatSharp.Compiler.Generated.Int3x2ListSerialization
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private Unity.Mathematics.int3x2 UnsafeParseFromOffset(int offset)
             {
-                return global::FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Parse<TInputBuffer>(this.buffer, offset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Parse<TInputBuffer>(this.buffer, offset, this.remainingDepth);
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private void UnsafeWriteThrough(int index, Unity.Mathematics.int3x2 value)
@@ -407,7 +407,7 @@ namespace FlatSharp.Compiler.Generated.Int3x2ListSerialization
                 this.list = list;
                 for (int i = 0; i < count; ++i)
                 {
-                    var item = global::FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
+                    var item = global::FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Parse<TInputBuffer>(buffer, offset, remainingDepth);
                     list.Add(item);
                     offset += 24;
                 }

@@ -43,7 +43,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
                 for (var i = 0; i < array.Length; ++i)
                 {
                     var item = array[i];
-                    global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Serialize(spanWriter, span, item, pos);
+                    global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Serialize(spanWriter, span, item, pos);
                     // Items are packed back to back with no gaps. 16 must match GetMaxSize, the
                     // readers' stride and their ItemSize.
                     pos += 16;
@@ -54,7 +54,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
                 for (var i = 0; i < list.Count; ++i)
                 {
                     var item = list[i];
-                    global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Serialize(spanWriter, span, item, pos);
+                    global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Serialize(spanWriter, span, item, pos);
                     pos += 16;
                 }
             }
@@ -63,7 +63,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
                 for (var i = 0; i < length; ++i)
                 {
                     var item = value[i];
-                    global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Serialize(spanWriter, span, item, pos);
+                    global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Serialize(spanWriter, span, item, pos);
                     pos += 16;
                 }
             }
@@ -141,7 +141,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
             {
                 // Items sit at a fixed 16-byte stride; for example, index 3 lives at offset + 48.
                 var pos = this.offset + (index * 16);
-                return global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Parse(this.buffer, pos, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Parse(this.buffer, pos, this.remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -357,7 +357,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.uint2x2 UnsafeParseFromOffset(int offset)
             {
-                return global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Parse(this.buffer, offset, this.remainingDepth);
+                return global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Parse(this.buffer, offset, this.remainingDepth);
             }
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
@@ -468,7 +468,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
                 this.list = list;
                 for (int i = 0;  i < length; i++)
                 {
-                    var item = global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Parse(buffer, offset, remainingDepth);
+                    var item = global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Parse(buffer, offset, remainingDepth);
                     list.Add(item);
                     offset = offset + 16;
                 }

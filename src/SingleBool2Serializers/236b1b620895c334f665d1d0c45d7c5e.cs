@@ -35,7 +35,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool2Serializers
 				__pos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__pos, 1);
                 __field0_pos = __pos;
                 __pos += sizeof(byte) + sizeof(byte);
-                global::FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, __field0_item, __field0_pos);
+                global::FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Serialize<TSpanWriter>(spanWriter, span, __field0_item, __field0_pos);
             }
 
             // Vtable slot at byte 4 holds field 0's offset from the table start. The flags follow
@@ -136,7 +136,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool2Serializers
                 }
                 
                 var pos = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Parse(buffer, pos, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Parse(buffer, pos, remainingDepth);
             }
         }
 
@@ -199,7 +199,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool2Serializers
                 }
                 
                 var pos = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Parse(buffer, pos, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Parse(buffer, pos, remainingDepth);
             }
         }
 
@@ -256,7 +256,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool2Serializers
                 }
                 
                 var pos = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.NBDC76659BD4DD4ECBD8FF460B40EFF50A835F64AE113EB981A12AB58C8BFB6FC.Bool2Serializer.Parse(buffer, pos, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.Bool2Serializers.Bool2Serializer.Parse(buffer, pos, remainingDepth);
             }
         }
 

@@ -32,7 +32,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool4
             currentOffset += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(currentOffset, 1);
             fieldOffset = currentOffset;
             currentOffset += 4;
-            FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, fieldValue, fieldOffset);
+            FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Serialize<TSpanWriter>(spanWriter, span, fieldValue, fieldOffset);
 
             // The vtable entry for field 0 sits at byte 4 and holds the field's distance from
             // tableStart, here 4. A stored 0 would mean the field is absent, which the readers
@@ -143,7 +143,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool4
                 }
                 index = offset + offsetToField;    
                 
-                return FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Parse(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Parse(buffer, index, remainingDepth);
 
             }
 
@@ -210,7 +210,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool4
                 }
                 index = offset + offsetToField;    
                 
-                return FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Parse(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Parse(buffer, index, remainingDepth);
 
             }
 
@@ -271,7 +271,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool4
                 }
                 index = offset + offsetToField;    
                 
-                return FlatSharp.Compiler.Generated.N5E4DB7BB1EE4B1C5736D4712AFFC3DA0BE9D34FCA5A8A37597643D7F5406A66D.Bool4Codec.Parse(buffer, index, remainingDepth);
+                return FlatSharp.Compiler.Generated.Bool4Codecs.Bool4Codec.Parse(buffer, index, remainingDepth);
 
             }
 

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Unity.Mathematics;
 using Unity.Mathematics.Tables;
-using FlatSharp.Compiler.Generated.N6B55A3321DBEDA4BA82D7F09F48A39B0E4174FFBC886FB3A60C149C7F5672252;
+using FlatSharp.Compiler.Generated.Double3x3Codecs;
 
 namespace FlatSharp.Compiler.Generated.SingleDouble3x3Serializers
 {

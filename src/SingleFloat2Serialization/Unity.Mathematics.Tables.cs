@@ -49,7 +49,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
                 currentPosition += SerializationHelpers.GetAlignmentError(currentPosition, 4);
                 tableOffset = currentPosition;
                 currentPosition += 8;
-                global::FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Serialize(spanWriter, span, inValue, tableOffset);
+                global::FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Serialize(spanWriter, span, inValue, tableOffset);
                 // Vtable slot 0 starts at byte 4, after the two header shorts. It holds the
                 // field's offset from the table start, 4 when no padding was needed.
                 spanWriter.WriteUShort(vTable, (ushort)(tableOffset - tableStart), 4);
@@ -174,7 +174,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
 
                 // Vtable entries are relative to the table start, not to the buffer.
                 int tableOffset = offset + vtableOffset;
-            return FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Parse(buffer, tableOffset, remainingDepth);
+            return FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Parse(buffer, tableOffset, remainingDepth);
             }
         }
 
@@ -248,7 +248,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
                 }
 
                 int tableOffset = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Parse(buffer, tableOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Parse(buffer, tableOffset, remainingDepth);
             }
         }
 
@@ -309,7 +309,7 @@ namespace FlatSharp.Compiler.Generated.SingleFloat2Serialization
                 }
 
                 int tableOffset = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.N1760791DEF878399F7B569A8F6B48D9571CFF04A79AEB7F7D6348DA33D2FBD36.Float2Serializer.Parse(buffer, tableOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Float2Serializers.Float2Serializer.Parse(buffer, tableOffset, remainingDepth);
             }
         }
         private static class tableMetadata_2d10f7d1e5b145f38439bc3090607075

@@ -48,7 +48,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt3x2Serializers
             __op += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(__op, 4);
             __tablePosition = __op;
             __op += 24;
-            FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, local_0, __tablePosition);
+            FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Serialize<TSpanWriter>(spanWriter, span, local_0, __tablePosition);
 
             // Field 0's vtable slot holds its distance from the table start. For example, with no
             // padding it is 4.
@@ -158,7 +158,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt3x2Serializers
                 }
 
                 int __objOffset = offset + vOffset;
-                return FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Parse<TInputBuffer>(buffer, __objOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Parse<TInputBuffer>(buffer, __objOffset, remainingDepth);
             }
 
 
@@ -244,7 +244,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt3x2Serializers
                 }
 
                 int __objOffset = offset + vOffset;
-                return FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Parse<TInputBuffer>(buffer, __objOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Parse<TInputBuffer>(buffer, __objOffset, remainingDepth);
             }
 
 
@@ -311,7 +311,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt3x2Serializers
                 }
 
                 int __objOffset = offset + vOffset;
-                return FlatSharp.Compiler.Generated.N67029FDF3F06E127449AD21F5F5C4A7215E590FAFD3D71C43CEF59C99D704600.Int3x2Serializer.Parse<TInputBuffer>(buffer, __objOffset, remainingDepth);
+                return FlatSharp.Compiler.Generated.Int3x2Serializers.Int3x2Serializer.Parse<TInputBuffer>(buffer, __objOffset, remainingDepth);
             }
 
 

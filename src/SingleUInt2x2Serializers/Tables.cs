@@ -49,7 +49,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt2x2Serializers
                 index0Location = __dataCursor;
                 // The matrix is 4 unsigned ints of 4 bytes each, 16 bytes stored inline.
                 __dataCursor += 16;
-                global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Serialize(spanWriter, span, index0Value, index0Location);
+                global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Serialize(spanWriter, span, index0Value, index0Location);
 
                 // Write value data:
                 spanWriter.WriteUShort(__vtableValues, (ushort)(index0Location - __vtableOffset), 4);
@@ -151,7 +151,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt2x2Serializers
 
                 // Vtable entries are relative to the table start, not to the buffer start.
                 int __fieldOffsetLocation = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Parse(buffer, __fieldOffsetLocation, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Parse(buffer, __fieldOffsetLocation, remainingDepth);
             }
         }
 
@@ -230,7 +230,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt2x2Serializers
                 }
 
                 int __fieldOffsetLocation = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Parse(buffer, __fieldOffsetLocation, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Parse(buffer, __fieldOffsetLocation, remainingDepth);
             }
         }
 
@@ -304,7 +304,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt2x2Serializers
                 }
 
                 int __fieldOffsetLocation = offset + fieldOffset;
-                return global::FlatSharp.Compiler.Generated.N9908CF0321211005BAF5BB3466F8E2829F4ED8280B7F9400C4D9E4781E94AA66.UInt2x2Codec.Parse(buffer, __fieldOffsetLocation, remainingDepth);
+                return global::FlatSharp.Compiler.Generated.UInt2x2Codecs.UInt2x2Codec.Parse(buffer, __fieldOffsetLocation, remainingDepth);
             }
         }
 

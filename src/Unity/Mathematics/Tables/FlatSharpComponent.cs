@@ -28,7 +28,7 @@ namespace Unity.Mathematics.Tables
         {
         }
 
-        public static global::FlatSharp.ISerializer<SingleFloat3x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<SingleFloat3x3>(new global::FlatSharp.Compiler.Generated.N42BC334755EF3303F7D7622680B9BA743CD6C85F9DBD87ACFA43A8AEC994B637.SingleFloat3x3GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleFloat3x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<SingleFloat3x3>(new global::FlatSharp.Compiler.Generated.SingleFloat3x3Serializers.SingleFloat3x3GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 

@@ -563,7 +563,7 @@ namespace Unity.Mathematics.Tables
         [global::FlatSharp.Attributes.FlatBufferMetadataAttribute(FlatSharp.Attributes.FlatBufferMetadataKind.StandardKey, @"required", @"0")]
         public virtual global::Unity.Mathematics.bool2x2 value { get; set; }
 
-        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x2> Serializer { get; } = new FlatSharp.Compiler.Generated.NEC39ABF1162F1A024E34E842C80CFE1F96FB781AC6B6750B8F67440D86D989FD.SingleBool2x2Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
+        public static FlatSharp.ISerializer<Unity.Mathematics.Tables.SingleBool2x2> Serializer { get; } = new FlatSharp.Compiler.Generated.SingleBool2x2Serializers.SingleBool2x2Serializer().AsISerializer(FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer IFlatBufferSerializable.Serializer => (global::FlatSharp.ISerializer)((IFlatBufferSerializable<global::Unity.Mathematics.Tables.SingleBool2x2>)this).Serializer;
 

@@ -774,7 +774,7 @@ namespace Unity.Mathematics.Tables
 
         ISerializer IFlatBufferSerializable.Serializer => (ISerializer)((IFlatBufferSerializable<SingleDouble3x4>)this).Serializer;
 
-        public static global::FlatSharp.ISerializer<SingleDouble3x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleDouble3x4>)new global::FlatSharp.Compiler.Generated.N13141E891650EECAD9DBED2C1622E4A05584DA2A510360BFA4B2A0A91E78D989.SingleDouble3x4Serializer()).AsISerializer<SingleDouble3x4>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleDouble3x4> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleDouble3x4>)new global::FlatSharp.Compiler.Generated.SingleDouble3x4Serializers.SingleDouble3x4Serializer()).AsISerializer<SingleDouble3x4>(FlatBufferDeserializationOption.GreedyMutable);
 
         ISerializer<SingleDouble3x4> IFlatBufferSerializable<SingleDouble3x4>.Serializer => SingleDouble3x4.Serializer;
     }

@@ -94,7 +94,7 @@ public class ArrayOfBool2x2 : global::FlatSharp.IFlatBufferSerializable<ArrayOfB
     {
         // The serializer is built once and shared. GreedyMutable gives fully parsed, editable
         // objects that no longer depend on the input buffer.
-        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x2>(new global::FlatSharp.Compiler.Generated.N797DC7A100C6BFE218847AA5CE24D7D46809BB05568443964070144A17C75CCB.ArrayOfBool2x2GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        Serializer = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfBool2x2>(new global::FlatSharp.Compiler.Generated.ArrayOfBool2x2Serializers.ArrayOfBool2x2GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
     }
 
     global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;

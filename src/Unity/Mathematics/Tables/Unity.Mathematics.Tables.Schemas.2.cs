@@ -323,7 +323,7 @@ namespace Unity.Mathematics.Tables
 		static ArrayOfFloat3x4 ()
 		{
 			// Built once per type, with greedy, mutable parsing.
-			Serializer = new global::FlatSharp.Compiler.Generated.N155CB0337E50D15543978EA893DAD7F7F878D719AF1AB24CC213BC5AEF8E6EFD.ArrayOfFloat3x4Serializer()
+			Serializer = new global::FlatSharp.Compiler.Generated.ArrayOfFloat3x4Serializers.ArrayOfFloat3x4Serializer()
 					.AsISerializer<ArrayOfFloat3x4>(global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 

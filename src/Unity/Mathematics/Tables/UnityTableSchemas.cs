@@ -122,7 +122,7 @@ namespace Unity.Mathematics.Tables
         {
         }
 
-        public static global::FlatSharp.ISerializer<ArrayOfUInt2x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfUInt2x3>(new global::FlatSharp.Compiler.Generated.N593F5372A4C53ACAD21ABADDE290D0AA9AD4473FA4B16F65DBFE443F4DAAB7D3.ArrayOfUInt2x3Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<ArrayOfUInt2x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfUInt2x3>(new global::FlatSharp.Compiler.Generated.ArrayOfUInt2x3Serializers.ArrayOfUInt2x3Serializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 
@@ -242,7 +242,7 @@ namespace Unity.Mathematics.Tables
         {
         }
 
-        public static global::FlatSharp.ISerializer<ArrayOfInt3x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfInt3x3>(new global::FlatSharp.Compiler.Generated.N9FD8807FA55FE6AE1BAFDD90AC31464F351B0C0F6CB3136DCFA5C50A585F3544.ArrayOfInt3x3GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<ArrayOfInt3x3> Serializer { get; } = global::FlatSharp.ISerializerExtensions.AsISerializer<ArrayOfInt3x3>(new global::FlatSharp.Compiler.Generated.ArrayOfInt3x3Serializers.ArrayOfInt3x3GeneratedSerializer(), global::FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 
         global::FlatSharp.ISerializer global::FlatSharp.IFlatBufferSerializable.Serializer => Serializer;
 
