@@ -32,7 +32,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3 {
 
             if (testValue != null)
             {
-                __bytes += FlatSharp.Compiler.Generated.BoolVectors2.Bool3VectorFormat.GetMaxSize(testValue);
+                __bytes += FlatSharp.Compiler.Generated.Bool3Vectors.Bool3VectorFormat.GetMaxSize(testValue);
             }
 
             return __bytes;
@@ -72,7 +72,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3 {
             int __vtableOffset = context.FinishVTable(span, __vtable.Slice(0, __vtableLength));
             spanWriter.WriteInt(span, __maxVTableSize - __vtableOffset, __maxVTableSize);
 
-            if (__offset_values != __maxVTableSize) FlatSharp.Compiler.Generated.BoolVectors2.Bool3VectorFormat.Serialize(spanWriter, span, testValue, __offset_values, context);
+            if (__offset_values != __maxVTableSize) FlatSharp.Compiler.Generated.Bool3Vectors.Bool3VectorFormat.Serialize(spanWriter, span, testValue, __offset_values, context);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3 {
                 }
 
                 int __o = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.BoolVectors2.Bool3VectorFormat.Parse_Lazy(buffer, __o, remainingDepth, tableMetadata_20e8f5ea4ada4410aa351055ac118f52.values);
+                return FlatSharp.Compiler.Generated.Bool3Vectors.Bool3VectorFormat.Parse_Lazy(buffer, __o, remainingDepth, tableMetadata_20e8f5ea4ada4410aa351055ac118f52.values);
             }
         }
 
@@ -185,7 +185,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3 {
                 }
 
                 int __o = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.BoolVectors2.Bool3VectorFormat.Parse_Progressive(buffer, __o, remainingDepth, tableMetadata_20e8f5ea4ada4410aa351055ac118f52.values);
+                return FlatSharp.Compiler.Generated.Bool3Vectors.Bool3VectorFormat.Parse_Progressive(buffer, __o, remainingDepth, tableMetadata_20e8f5ea4ada4410aa351055ac118f52.values);
             }
         }
 
@@ -231,7 +231,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3 {
                 }
 
                 int __o = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.BoolVectors2.Bool3VectorFormat.Parse_GreedyMutable(buffer, __o, remainingDepth, tableMetadata_20e8f5ea4ada4410aa351055ac118f52.values);
+                return FlatSharp.Compiler.Generated.Bool3Vectors.Bool3VectorFormat.Parse_GreedyMutable(buffer, __o, remainingDepth, tableMetadata_20e8f5ea4ada4410aa351055ac118f52.values);
             }
         }
 

@@ -128,7 +128,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x4
                 
                 // Field offsets in the vtable are relative to the table start, not to the buffer.
                 int childTableOffset = offset + propOffset;
-                return global::FlatSharp.Compiler.Generated.BoolMatrixVectors2.BoolMatrixVectorCodec.Parse_Lazy(buffer, childTableOffset, remainingDepth, tableMetadata_86488db3c846419e9f72dae300c8e355.values);
+                return global::FlatSharp.Compiler.Generated.Bool3x4Vectors.Bool3x4VectorCodec.Parse_Lazy(buffer, childTableOffset, remainingDepth, tableMetadata_86488db3c846419e9f72dae300c8e355.values);
             }
         }
         
@@ -232,7 +232,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x4
                 }
                 
                 int childTableOffset = offset + propOffset;
-                return global::FlatSharp.Compiler.Generated.BoolMatrixVectors2.BoolMatrixVectorCodec.Parse_Progressive(buffer, childTableOffset, remainingDepth, tableMetadata_86488db3c846419e9f72dae300c8e355.values);
+                return global::FlatSharp.Compiler.Generated.Bool3x4Vectors.Bool3x4VectorCodec.Parse_Progressive(buffer, childTableOffset, remainingDepth, tableMetadata_86488db3c846419e9f72dae300c8e355.values);
             }
         }
         
@@ -321,7 +321,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x4
                 }
                 
                 int childTableOffset = offset + propOffset;
-                return global::FlatSharp.Compiler.Generated.BoolMatrixVectors2.BoolMatrixVectorCodec.Parse_GreedyMutable(buffer, childTableOffset, remainingDepth, tableMetadata_86488db3c846419e9f72dae300c8e355.values);
+                return global::FlatSharp.Compiler.Generated.Bool3x4Vectors.Bool3x4VectorCodec.Parse_GreedyMutable(buffer, childTableOffset, remainingDepth, tableMetadata_86488db3c846419e9f72dae300c8e355.values);
             }
         }
         
@@ -335,7 +335,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x4
             // A null list adds nothing here, although Serialize throws when it meets one.
             if (_local is not null)
             {
-                __size += global::FlatSharp.Compiler.Generated.BoolMatrixVectors2.BoolMatrixVectorCodec.GetMaxSize(_local);
+                __size += global::FlatSharp.Compiler.Generated.Bool3x4Vectors.Bool3x4VectorCodec.GetMaxSize(_local);
             }
             
             return __size;
@@ -399,7 +399,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x4
             // uoffset goes into the slot reserved at value_1_offset.
             if (value_1_offset != tablePos)
             {
-                global::FlatSharp.Compiler.Generated.BoolMatrixVectors2.BoolMatrixVectorCodec.Serialize(spanWriter, span, field_1_value, value_1_offset, context);
+                global::FlatSharp.Compiler.Generated.Bool3x4Vectors.Bool3x4VectorCodec.Serialize(spanWriter, span, field_1_value, value_1_offset, context);
             }
         }
         

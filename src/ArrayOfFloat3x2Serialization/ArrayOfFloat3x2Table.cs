@@ -24,7 +24,7 @@ namespace  FlatSharp.Compiler.Generated.ArrayOfFloat3x2Serialization
             int size = 21;
             if (value.values is not null)
             {
-                size +=  FlatSharp.Compiler.Generated.Float3x2Serializers2.Float3x2VectorSerializer.GetMaxSize(value.values);
+                size +=  FlatSharp.Compiler.Generated.Float3x2Vectors.Float3x2VectorSerializer.GetMaxSize(value.values);
             }
         
             return size;
@@ -91,7 +91,7 @@ namespace  FlatSharp.Compiler.Generated.ArrayOfFloat3x2Serialization
             // offset is written into the slot at index0Offset.
             if (index0Offset != tableOffset)
             {
-                FlatSharp.Compiler.Generated.Float3x2Serializers2.Float3x2VectorSerializer.Serialize<TSpanWriter>(spanWriter, span, value.values, index0Offset, context);
+                FlatSharp.Compiler.Generated.Float3x2Vectors.Float3x2VectorSerializer.Serialize<TSpanWriter>(spanWriter, span, value.values, index0Offset, context);
             }
         }
 
@@ -166,7 +166,7 @@ namespace  FlatSharp.Compiler.Generated.ArrayOfFloat3x2Serialization
                 // This is the position of the field's offset slot, not of a table. The vector
                 // parser follows it from there.
                 int tableOffset = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.Float3x2Serializers2.Float3x2VectorSerializer.Parse_Lazy(buffer, tableOffset, remainingDepth, tableMetadata_0a2e32aa0f174517939529e0d94d183a.values);
+                return FlatSharp.Compiler.Generated.Float3x2Vectors.Float3x2VectorSerializer.Parse_Lazy(buffer, tableOffset, remainingDepth, tableMetadata_0a2e32aa0f174517939529e0d94d183a.values);
             }
 
             /// <summary>
@@ -248,7 +248,7 @@ namespace  FlatSharp.Compiler.Generated.ArrayOfFloat3x2Serialization
                 }
 
                 int tableOffset = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.Float3x2Serializers2.Float3x2VectorSerializer.Parse_Progressive(buffer, tableOffset, remainingDepth, tableMetadata_0a2e32aa0f174517939529e0d94d183a.values);
+                return FlatSharp.Compiler.Generated.Float3x2Vectors.Float3x2VectorSerializer.Parse_Progressive(buffer, tableOffset, remainingDepth, tableMetadata_0a2e32aa0f174517939529e0d94d183a.values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
@@ -313,7 +313,7 @@ namespace  FlatSharp.Compiler.Generated.ArrayOfFloat3x2Serialization
                 }
 
                 int tableOffset = offset + vtableOffset;
-                return FlatSharp.Compiler.Generated.Float3x2Serializers2.Float3x2VectorSerializer.Parse_GreedyMutable(buffer, tableOffset, remainingDepth, tableMetadata_0a2e32aa0f174517939529e0d94d183a.values);
+                return FlatSharp.Compiler.Generated.Float3x2Vectors.Float3x2VectorSerializer.Parse_GreedyMutable(buffer, tableOffset, remainingDepth, tableMetadata_0a2e32aa0f174517939529e0d94d183a.values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);

@@ -14,7 +14,7 @@ namespace Unity.Mathematics.Tables
 		{
 			// GreedyMutable parses the full buffer immediately. The returned table keeps no link
 			// to the buffer and value stays settable.
-			Serializer =  new FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4Serializer().AsISerializer<SingleUInt4x4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
+			Serializer =  new FlatSharp.Compiler.Generated.SingleUInt4x4Serializers.SingleUInt4x4Serializer().AsISerializer<SingleUInt4x4>(FlatSharp.FlatBufferDeserializationOption.GreedyMutable);
 		}
 
 		/// <summary>

@@ -447,7 +447,7 @@ namespace Unity.Mathematics.Tables
         /// <summary>
         /// Gets the serializer for this type.
         /// </summary>
-        public static global::FlatSharp.ISerializer<SingleQuaternion> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleQuaternion>)new global::FlatSharp.Compiler.Generated.QuaternionSerializers2.SingleQuaternionSerializer()).AsISerializer<SingleQuaternion>(FlatBufferDeserializationOption.GreedyMutable);
+        public static global::FlatSharp.ISerializer<SingleQuaternion> Serializer { get; } = ((global::FlatSharp.Internal.IGeneratedSerializer<SingleQuaternion>)new global::FlatSharp.Compiler.Generated.SingleQuaternionSerializers.SingleQuaternionSerializer()).AsISerializer<SingleQuaternion>(FlatBufferDeserializationOption.GreedyMutable);
         
         /// <summary>
         /// Gets the serializer instance for this type.

@@ -1,4 +1,4 @@
-namespace FlatSharp.Compiler.Generated.BoolMatrixVectors2
+namespace FlatSharp.Compiler.Generated.Bool3x4Vectors
 {
     using FlatSharp;
     using FlatSharp.Internal;
@@ -10,7 +10,7 @@ namespace FlatSharp.Compiler.Generated.BoolMatrixVectors2
     using System.Runtime.CompilerServices;
     using System.Collections.Generic;
     
-    internal static class BoolMatrixVectorCodec
+    internal static class Bool3x4VectorCodec
     {
     
             internal static int GetMaxSize(System.Collections.Generic.IList<Unity.Mathematics.bool3x4> value)

@@ -2,7 +2,7 @@
 #pragma warning disable CS0162 // unreachable code
 #nullable enable
 
-namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
+namespace FlatSharp.Compiler.Generated.SingleQuaternionSerializers {
     using System;
 
     /// <summary>
@@ -144,7 +144,7 @@ namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
             int rootOffset = 4;
             context.Offset = rootOffset;  
             // The target must hold at least GetMaxSize bytes, which is 33.
-            global::FlatSharp.Compiler.Generated.QuaternionSerializers2.QuaternionCodec.Serialize<TSpanWriter>(writer, target, root, 0, context);
+            global::FlatSharp.Compiler.Generated.SingleQuaternionSerializers.QuaternionCodec.Serialize<TSpanWriter>(writer, target, root, 0, context);
 
         }
 
@@ -154,7 +154,7 @@ namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
             int size = 0;
 
             // Root[]
-            size += global::FlatSharp.Compiler.Generated.QuaternionSerializers2.QuaternionCodec.GetMaxSize(root);
+            size += global::FlatSharp.Compiler.Generated.SingleQuaternionSerializers.QuaternionCodec.GetMaxSize(root);
 
             // Always 33, since the table size does not depend on the value.
             return size;
@@ -172,7 +172,7 @@ namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
             // args.Offset is the position of the root uoffset, not of the table itself.
             var rootOffset = args.Offset;
             var depthLimit = args.DepthLimit;
-            return global::FlatSharp.Compiler.Generated.QuaternionSerializers2.QuaternionCodec.Parse_GreedyMutable<TInputBuffer>(buffer, rootOffset, depthLimit);
+            return global::FlatSharp.Compiler.Generated.SingleQuaternionSerializers.QuaternionCodec.Parse_GreedyMutable<TInputBuffer>(buffer, rootOffset, depthLimit);
 
         }
 
@@ -180,7 +180,7 @@ namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
         {
             var rootOffset = args.Offset;
             var depthLimit = args.DepthLimit;
-            return global::FlatSharp.Compiler.Generated.QuaternionSerializers2.QuaternionCodec.Parse_Progressive<TInputBuffer>(buffer, rootOffset, depthLimit);
+            return global::FlatSharp.Compiler.Generated.SingleQuaternionSerializers.QuaternionCodec.Parse_Progressive<TInputBuffer>(buffer, rootOffset, depthLimit);
 
         }
 
@@ -188,7 +188,7 @@ namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
         {
             var rootOffset = args.Offset;
             var depthLimit = args.DepthLimit;
-            return global::FlatSharp.Compiler.Generated.QuaternionSerializers2.QuaternionCodec.Parse_Lazy<TInputBuffer>(buffer, rootOffset, depthLimit);
+            return global::FlatSharp.Compiler.Generated.SingleQuaternionSerializers.QuaternionCodec.Parse_Lazy<TInputBuffer>(buffer, rootOffset, depthLimit);
 
         }
 

@@ -4,7 +4,7 @@ using FlatSharp.Internal;
 using System;
 using global::Unity.Mathematics.Tables;
 
-namespace FlatSharp.Compiler.Generated.Uint4x4Serializers2
+namespace FlatSharp.Compiler.Generated.SingleUInt4x4Serializers
 {
     /// <summary>
     /// Converts a record with one required uint4x4 field to and from table layout: a 4-byte offset

@@ -4,7 +4,7 @@ using FlatSharp.Internal;
 using System;
 using global::Unity.Mathematics.Tables;
 
-namespace FlatSharp.Compiler.Generated.Uint4x4Serializers2
+namespace FlatSharp.Compiler.Generated.SingleUInt4x4Serializers
 {
     #pragma warning disable CS1591
     #pragma warning disable CS8073
@@ -12,7 +12,7 @@ namespace FlatSharp.Compiler.Generated.Uint4x4Serializers2
     /// Entry point that ties the record type to the table codec for writing and for the three
     /// supported read modes.
     /// </summary>
-    internal class Uint4x4Serializer : IGeneratedSerializer<global::Unity.Mathematics.Tables.SingleUInt4x4>
+    internal class SingleUInt4x4Serializer : IGeneratedSerializer<global::Unity.Mathematics.Tables.SingleUInt4x4>
     {
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         public void __AotHelper()
@@ -44,7 +44,7 @@ namespace FlatSharp.Compiler.Generated.Uint4x4Serializers2
         
 
         [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-        public Uint4x4Serializer()
+        public SingleUInt4x4Serializer()
         {
             // Stops early when the loaded FlatSharp runtime is not the one these layout helpers
             // expect.
@@ -56,13 +56,13 @@ namespace FlatSharp.Compiler.Generated.Uint4x4Serializers2
             // Reserves the first 4 bytes for the root offset that Serialize writes at position 0.
             // The table goes after it.
             context.Offset = 4;
-            FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4TableCodec.Serialize<TSpanWriter>(writer, target, root, 0, context);
+            FlatSharp.Compiler.Generated.SingleUInt4x4Serializers.Uint4x4TableCodec.Serialize<TSpanWriter>(writer, target, root, 0, context);
         }
 
         /// <summary>
         /// No extra space beyond the codec's 81 bytes. The root offset is already counted there.
         /// </summary>
-        public int GetMaxSize(global::Unity.Mathematics.Tables.SingleUInt4x4 root) => 0 + FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4TableCodec.GetMaxSize(root);
+        public int GetMaxSize(global::Unity.Mathematics.Tables.SingleUInt4x4 root) => 0 + FlatSharp.Compiler.Generated.SingleUInt4x4Serializers.Uint4x4TableCodec.GetMaxSize(root);
 
         public global::Unity.Mathematics.Tables.SingleUInt4x4 ParseGreedy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
@@ -74,17 +74,17 @@ namespace FlatSharp.Compiler.Generated.Uint4x4Serializers2
         public global::Unity.Mathematics.Tables.SingleUInt4x4 ParseGreedyMutable<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
             // The depth limit from the arguments is passed on as the remaining depth.
-            return FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4TableCodec.Parse_GreedyMutable(buffer, args.Offset, args.DepthLimit);
+            return FlatSharp.Compiler.Generated.SingleUInt4x4Serializers.Uint4x4TableCodec.Parse_GreedyMutable(buffer, args.Offset, args.DepthLimit);
         }
 
         public global::Unity.Mathematics.Tables.SingleUInt4x4 ParseProgressive<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
-            return FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4TableCodec.Parse_Progressive(buffer, args.Offset, args.DepthLimit);
+            return FlatSharp.Compiler.Generated.SingleUInt4x4Serializers.Uint4x4TableCodec.Parse_Progressive(buffer, args.Offset, args.DepthLimit);
         }
 
         public global::Unity.Mathematics.Tables.SingleUInt4x4 ParseLazy<TInputBuffer>(TInputBuffer buffer, in GeneratedSerializerParseArguments args) where TInputBuffer : IInputBuffer
         {
-            return FlatSharp.Compiler.Generated.Uint4x4Serializers2.Uint4x4TableCodec.Parse_Lazy(buffer, args.Offset, args.DepthLimit);
+            return FlatSharp.Compiler.Generated.SingleUInt4x4Serializers.Uint4x4TableCodec.Parse_Lazy(buffer, args.Offset, args.DepthLimit);
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace FlatSharp.Compiler.Generated.BoolVectors2
+namespace FlatSharp.Compiler.Generated.Bool3Vectors
 {
     using System;
     using System.Collections.Concurrent;

@@ -5,7 +5,7 @@
 
 using FlatSharp.Internal;
 
-namespace FlatSharp.Compiler.Generated.Float3x2Serializers2
+namespace FlatSharp.Compiler.Generated.Float3x2Vectors
 {
     internal static class Float3x2VectorSerializer
     {

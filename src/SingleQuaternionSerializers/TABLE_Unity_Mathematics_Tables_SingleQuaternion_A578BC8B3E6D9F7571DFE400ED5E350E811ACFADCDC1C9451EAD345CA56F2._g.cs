@@ -2,7 +2,7 @@
 #pragma warning disable CS0162 // unreachable code
 #nullable enable
 
-namespace FlatSharp.Compiler.Generated.QuaternionSerializers2 {
+namespace FlatSharp.Compiler.Generated.SingleQuaternionSerializers {
     using System;
     using System.Runtime.CompilerServices;
 
