@@ -130,7 +130,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool2x3Codecs
 
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
-            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
 
             /// <summary>
             /// The object is the buffer's unchanged contents, so it can be re-emitted by copying
@@ -189,7 +189,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool2x3Codecs
 
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
-            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
 
             bool IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
 

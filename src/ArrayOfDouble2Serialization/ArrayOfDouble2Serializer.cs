@@ -130,7 +130,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
             {
                 get
                 {
-                    return (IInputBuffer)__buffer;
+                    return __buffer;
                 }
             }
             /// <summary>
@@ -218,7 +218,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble2Serialization
             {
                 get
                 {
-                    return (IInputBuffer)__buffer;
+                    return __buffer;
                 }
             }
             bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy

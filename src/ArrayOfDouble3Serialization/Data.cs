@@ -31,7 +31,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble3Serialization
     {
         // Reserves 11 bytes: a 4-byte vtable offset, up to 3 bytes of padding and the 4-byte slot
         // for the values offset. Bytes left unused are handed back further down.
-        int objectOffset = (int)context.AllocateSpace(11,4);
+        int objectOffset = context.AllocateSpace(11, 4);
         // The slot at offset, in the parent or at the root, receives the relative offset to this
         // table.
         spanWriter.WriteUOffset(span, offset, objectOffset);

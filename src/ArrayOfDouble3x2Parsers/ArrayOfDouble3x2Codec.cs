@@ -238,7 +238,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble3x2Parsers
             int IFlatBufferDeserializedVector.OffsetOf(int index)
             {
                 VectorUtilities.CheckIndex(index, this.Count);
-                return this.offset + checked((int)(48 * index));
+                return this.offset + checked(48 * index);
             }
         }
 
@@ -451,7 +451,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfDouble3x2Parsers
             int IFlatBufferDeserializedVector.OffsetOf(int index)
             {
                 VectorUtilities.CheckIndex(index, this.Count);
-                return this.offset + checked((int)(48 * index));
+                return this.offset + checked(48 * index);
             }
         }
 

@@ -113,7 +113,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3Codecs
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             public tableReader_97fa3f5b75b94dbbaa900cb1821dadf4_Lazy(TInputBuffer buffer, int offset, short remainingDepth)
-            : base((global::FlatSharp.FlatBufferDeserializationContext)__CtorContext)
+            : base(__CtorContext)
             {
                 this.__buffer = buffer;
                 this.__offset = offset;
@@ -188,7 +188,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3Codecs
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             public tableReader_97fa3f5b75b94dbbaa900cb1821dadf4_Progressive(TInputBuffer buffer, int offset, short remainingDepth)
-            : base((global::FlatSharp.FlatBufferDeserializationContext)__CtorContext)
+            : base(__CtorContext)
             {
                 this.__buffer = buffer;
                 this.__offset = offset;
@@ -259,7 +259,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3Codecs
 
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             public tableReader_97fa3f5b75b94dbbaa900cb1821dadf4_GreedyMutable(TInputBuffer buffer, int offset, short remainingDepth)
-            : base((global::FlatSharp.FlatBufferDeserializationContext)__CtorContext)
+            : base(__CtorContext)
             {
                 global::FlatSharp.Internal.VTable4.Create<TInputBuffer>(buffer, offset, out var vtableLocal);
                 this.__index0Value = ReadIndex0Value(buffer, offset, vtableLocal, remainingDepth);

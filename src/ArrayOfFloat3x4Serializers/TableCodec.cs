@@ -159,7 +159,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3x4Serializers
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<Unity.Mathematics.float3x4> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vtableOffset = (int)vtable.OffsetOf(buffer, 0);
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
                 // Offset 0 means the field is absent. Since values is required this is invalid
                 // data; for Lazy and Progressive it surfaces on first access to values, not at
                 // parse time.
@@ -239,7 +239,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3x4Serializers
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<Unity.Mathematics.float3x4> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vtableOffset = (int)vtable.OffsetOf(buffer, 0);
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
                 if (vtableOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfFloat3x4.values");
@@ -310,7 +310,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat3x4Serializers
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private static System.Collections.Generic.IList<Unity.Mathematics.float3x4> ReadIndex0Value(TInputBuffer buffer, int offset, VTable4 vtable, short remainingDepth)
             {
-                int vtableOffset = (int)vtable.OffsetOf(buffer, 0);
+                int vtableOffset = vtable.OffsetOf(buffer, 0);
                 if (vtableOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfFloat3x4.values");

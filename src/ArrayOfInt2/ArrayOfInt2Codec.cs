@@ -51,7 +51,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt2
             // The vtable is 6 bytes: 2 for its own length, 2 for the table length and 2 for the
             // single field slot.
             int vtableStart = 6;
-            Span<byte> vtableSpan = stackalloc byte[(int)vtableStart];
+            Span<byte> vtableSpan = stackalloc byte[vtableStart];
 
             // Write 'values'
             var __item0 = value.@values;
@@ -62,7 +62,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfInt2
             if (__item0 != default)
             {
                 // The field is a 4-byte offset to the list, so it is padded to a 4-byte boundary.
-                fieldsStart += (int)FlatSharp.Internal.SerializationHelpers.GetAlignmentError(fieldsStart, 4);
+                fieldsStart += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(fieldsStart, 4);
         
                 // Set the actual offset.
                 __vtableOffset = fieldsStart;

@@ -52,7 +52,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt2x2Serializers
             int __VTableMemberLength = 6;
             // Three ushorts: the vtable length, the table length and the offset of field 0 inside
             // the table.
-            Span<byte> vTable = stackalloc byte[(int)__VTableMemberLength];
+            Span<byte> vTable = stackalloc byte[__VTableMemberLength];
 
             // Cached stuff
             var __field0 = value.values;
@@ -98,7 +98,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt2x2Serializers
 
             // The returned position may be that of an identical vtable written earlier. The signed
             // offset below is computed from it, not from a fresh copy.
-            int __vtableLocation = context.FinishVTable(span, vTable.Slice(0, (int)__VTableMemberLength));
+            int __vtableLocation = context.FinishVTable(span, vTable.Slice(0, __VTableMemberLength));
 
             // finish writing the vtable and shared vtable offset
             spanWriter.WriteInt(span, __rootPos - __vtableLocation, __rootPos);
@@ -179,7 +179,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt2x2Serializers
                 int __absolutePosition = offset + __fieldOffset;
                 // remainingDepth is passed down so that deep or cyclic offsets in bad input stop
                 // at the depth limit.
-                return global::FlatSharp.Compiler.Generated.RootSerializers.Uint2x2VectorFormat.Parse_Lazy(buffer, __absolutePosition, remainingDepth, (global::FlatSharp.Internal.TableFieldContext)tableMetadata_a15f77f7d01a4417aa2e78f808fdb28f.values);
+                return global::FlatSharp.Compiler.Generated.RootSerializers.Uint2x2VectorFormat.Parse_Lazy(buffer, __absolutePosition, remainingDepth, tableMetadata_a15f77f7d01a4417aa2e78f808fdb28f.values);
             }
         }
         #endregion
@@ -246,7 +246,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt2x2Serializers
                 }
 
                 int __absolutePosition = offset + __fieldOffset;
-                return global::FlatSharp.Compiler.Generated.RootSerializers.Uint2x2VectorFormat.Parse_Progressive(buffer, __absolutePosition, remainingDepth, (global::FlatSharp.Internal.TableFieldContext)tableMetadata_a15f77f7d01a4417aa2e78f808fdb28f.values);
+                return global::FlatSharp.Compiler.Generated.RootSerializers.Uint2x2VectorFormat.Parse_Progressive(buffer, __absolutePosition, remainingDepth, tableMetadata_a15f77f7d01a4417aa2e78f808fdb28f.values);
             }
         }
         #endregion
@@ -306,7 +306,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt2x2Serializers
                 }
 
                 int __absolutePosition = offset + __fieldOffset;
-                return global::FlatSharp.Compiler.Generated.RootSerializers.Uint2x2VectorFormat.Parse_GreedyMutable(buffer, __absolutePosition, remainingDepth, (global::FlatSharp.Internal.TableFieldContext)tableMetadata_a15f77f7d01a4417aa2e78f808fdb28f.values);
+                return global::FlatSharp.Compiler.Generated.RootSerializers.Uint2x2VectorFormat.Parse_GreedyMutable(buffer, __absolutePosition, remainingDepth, tableMetadata_a15f77f7d01a4417aa2e78f808fdb28f.values);
             }
         }
         #endregion

@@ -229,7 +229,7 @@ internal static class Bool2x4VectorSerializer
 
             // With count 70 this gives 3 rows, and items 64 to 69 go in row 2. An empty vector
             // still gets one row slot, which is never filled because every index fails CheckIndex.
-            int rows = (int)(count / 32) + 1;
+            int rows = count / 32 + 1;
             this.items = new global::Unity.Mathematics.bool2x4 [rows][];
         }
 

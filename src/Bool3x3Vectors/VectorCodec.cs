@@ -238,7 +238,7 @@ namespace FlatSharp.Compiler.Generated.Bool3x3Vectors
                 // One slot per 32-item chunk. For a count of 70 that is 70 / 32 + 1 = 3 rows. A
                 // count of 64 also gives 3 rows, the last of which is never touched. A count of 0
                 // still gives 1 row.
-                int num2 = checked((int)(num / 32 + 1));
+                int num2 = checked(num / 32 + 1);
                 items = new global::Unity.Mathematics.bool3x3[num2][];
             }
             public global::Unity.Mathematics.bool3x3 this[int index]

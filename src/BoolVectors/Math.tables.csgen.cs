@@ -10,7 +10,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
         {
             // checked turns an out-of-range count into an OverflowException instead of a wrapped
             // value that could undersize the buffer.
-            int count = checked((int)value.Count);
+            int count = checked(value.Count);
             // Worst-case byte count is the 4-byte count prefix plus 3 bytes of headroom, plus 4
             // bytes per item. For example, 10 items give 7 + 40 = 47 bytes. The checked multiply
             // throws instead of wrapping for huge lists.
@@ -24,7 +24,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
         /// </summary>
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4> value, int offset, global::FlatSharp.Internal.SerializationContext context) where TSpanWriter : FlatSharp.ISpanWriter
         {
-            int count = checked((int)value.Count);
+            int count = checked(value.Count);
 
             // Allocate the vector.
             int tmpOffset = context.AllocateVector(1, count, 4);
@@ -32,7 +32,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
             // The slot at `offset` stores the distance to the vector, not its absolute position.
             // The Parse_* methods add it back to `offset` to find the count prefix.
             global::FlatSharp.Internal.SpanWriterExtensions.WriteUOffset<TSpanWriter>(spanWriter, span, offset, tmpOffset);
-            spanWriter.WriteInt(span, (int)count, tmpOffset);
+            spanWriter.WriteInt(span, count, tmpOffset);
 
             // Items start just after the 4-byte count. This matches the readers, which also skip 4
             // bytes before the first item.
@@ -316,7 +316,7 @@ namespace FlatSharp.Compiler.Generated.BoolVectors
                 // One row per 32 items, rounded up with one extra. For example, 70 items give 70 /
                 // 32 + 1 = 3 rows covering indices 0–31, 32–63 and 64–69. Each row starts null
                 // until first accessed.
-                int rows = (int)((count / 32) + 1);
+                int rows = (count / 32) + 1;
                 this.items = new global::Unity.Mathematics.bool4[rows][];
             }
 

@@ -148,7 +148,7 @@ namespace FlatSharp.Compiler.Generated.Double2x3Vectors
             private global::Unity.Mathematics.double2x3 UnsafeParseItem(int index)
             {
                 // For example, index 2 is at offset + 96.
-                var address = this.offset + checked((int)(48 * index));
+                var address = this.offset + checked(48 * index);
                 return FlatSharp.Compiler.Generated.Double2x3Serializers.Double2x3Codec.Parse(this.buffer, address, this.remainingDepth);
             }
 
@@ -209,7 +209,7 @@ namespace FlatSharp.Compiler.Generated.Double2x3Vectors
                 // For example, index 3 maps to offset + 144. The index is checked first, so only
                 // offsets of real items are returned.
                 FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.Count);
-                return this.offset + checked((int)(48 * index));
+                return this.offset + checked(48 * index);
             }
         }
 
@@ -296,7 +296,7 @@ namespace FlatSharp.Compiler.Generated.Double2x3Vectors
                 }
 
                 // For example, row 1 starts 32 * 48 = 1536 bytes past the first item.
-                var itemOffset = this.offset + checked((int)(48 * absoluteItemIndex));
+                var itemOffset = this.offset + checked(48 * absoluteItemIndex);
 
                 for (int i = 0; i < size; ++i)
                 {
@@ -338,7 +338,7 @@ namespace FlatSharp.Compiler.Generated.Double2x3Vectors
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.double2x3 UnsafeParseItem(int index)
             {
-                var itemOffset = this.offset + checked((int)(48 * index));
+                var itemOffset = this.offset + checked(48 * index);
                 return UnsafeParseFromOffset(itemOffset);
             }
 
@@ -403,7 +403,7 @@ namespace FlatSharp.Compiler.Generated.Double2x3Vectors
             int IFlatBufferDeserializedVector.OffsetOf(int index)
             {
                 FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.Count);
-                return this.offset + checked((int)(48 * index));
+                return this.offset + checked(48 * index);
             }
         }
 

@@ -9,7 +9,7 @@ internal static class Double3x3VectorCodec {
             // Each double3x3 occupies 72 bytes (9 doubles of 8 bytes), plus a fixed 14 bytes. For
             // 10 matrices this is 14 + 720 = 734. checked throws OverflowException for counts too
             // large to size.
-            return 14 + checked((int)(72 * value.Count)); 
+            return 14 + checked(72 * value.Count); 
         }
 
         internal static void Serialize<TSpanWriter>(TSpanWriter spanWriter, global::System.Span<byte> span, global::System.Collections.Generic.IList<global::Unity.Mathematics.double3x3> value, int offset, SerializationContext context) where TSpanWriter : ISpanWriter
@@ -149,7 +149,7 @@ internal static class Double3x3VectorCodec {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.double3x3 UnsafeParseItem(int index)
             {
-                int __itemOffset = this.offset + checked(((int)(index * 72)));
+                int __itemOffset = this.offset + checked(index * 72);
                 return global::FlatSharp.Compiler.Generated.Double3x3Codecs.Double3x3Codec.Parse(this.buffer, __itemOffset, this.remainingDepth);
             }
 
@@ -183,7 +183,7 @@ internal static class Double3x3VectorCodec {
             {
                 VectorUtilities.CheckIndex(index, this.Count);
                 // Byte position of an item. Index 2 is at offset + 144.
-                return this.offset + checked(((int)(index * 72)));
+                return this.offset + checked(index * 72);
             }
         }
         
@@ -274,7 +274,7 @@ internal static class Double3x3VectorCodec {
                 // This is the byte position of the chunk's first item. Row 2 starts at offset + 64
                 // * 72 = offset + 4608. checked throws OverflowException rather than wrapping on a
                 // huge index.
-                int itemOffset = this.offset + checked(((int)(baseIndex * 72)));
+                int itemOffset = this.offset + checked(baseIndex * 72);
 
                 for (int i = 0; i < itemCount; i++)
                 {
@@ -314,7 +314,7 @@ internal static class Double3x3VectorCodec {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             private global::Unity.Mathematics.double3x3 UnsafeParseItem(int index)
             {
-                int __itemOffset = this.offset + checked(((int)(index * 72)));
+                int __itemOffset = this.offset + checked(index * 72);
                 return UnsafeParseFromOffset(__itemOffset);
             }
 
@@ -351,7 +351,7 @@ internal static class Double3x3VectorCodec {
             /// to 32.
             /// </summary>
             object FlatSharp.Internal.IFlatBufferDeserializedVector.ItemAt(int index) => this.ProgressiveGet(index);
-            int FlatSharp.Internal.IFlatBufferDeserializedVector.OffsetOf(int index) { VectorUtilities.CheckIndex(index, this.Count); return this.offset + checked(((int)(index * 72))); }
+            int FlatSharp.Internal.IFlatBufferDeserializedVector.OffsetOf(int index) { VectorUtilities.CheckIndex(index, this.Count); return this.offset + checked(index * 72); }
         }
 
         /// <summary>

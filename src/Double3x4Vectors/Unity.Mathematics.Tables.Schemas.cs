@@ -277,7 +277,7 @@ namespace FlatSharp.Compiler.Generated.Double3x4Vectors
                 // Sized as count / 32 + 1 rather than rounded up, so there is always at least one
                 // slot. For 0 items that gives 1 row, for 70 items 3 rows, and for 64 items 3
                 // rows, the last of which is never filled.
-                var rowCount = (int)(count / 32) + 1;
+                var rowCount = count / 32 + 1;
                 this.items = new global::Unity.Mathematics.double3x4[rowCount][];
             }
 

@@ -70,19 +70,19 @@ namespace FlatSharp.Compiler.Generated.Double4Vectors
             // The field stores an offset relative to its own position. If the field sits at 100
             // and stores 20, the vector's count is read at 120. The progressive and greedy parses
             // below follow the same rule.
-            return new GeneratedVector_fbde40c7ff4763f613eb900384bba24a_Lazy<TInputBuffer>((TInputBuffer)buffer, (System.Int32)(offset + (System.Int32)global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset)), remainingDepth, fieldContext);
+            return new GeneratedVector_fbde40c7ff4763f613eb900384bba24a_Lazy<TInputBuffer>(buffer, offset + global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset), remainingDepth, fieldContext);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static System.Collections.Generic.IList<global::Unity.Mathematics.double4> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : IInputBuffer
         {
-            return new GeneratedVector_fbde40c7ff4763f613eb900384bba24a_Progressive<TInputBuffer>((TInputBuffer)buffer, (System.Int32)(offset + (System.Int32)global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset)), remainingDepth, fieldContext);
+            return new GeneratedVector_fbde40c7ff4763f613eb900384bba24a_Progressive<TInputBuffer>(buffer, offset + global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset), remainingDepth, fieldContext);
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static System.Collections.Generic.IList<global::Unity.Mathematics.double4> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer : IInputBuffer
         {
-            return new GeneratedVector_fbde40c7ff4763f613eb900384bba24a_GreedyMutable<TInputBuffer>((TInputBuffer)buffer, (System.Int32)(offset + (System.Int32)global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset)), remainingDepth, fieldContext);
+            return new GeneratedVector_fbde40c7ff4763f613eb900384bba24a_GreedyMutable<TInputBuffer>(buffer, offset + global::FlatSharp.Internal.InputBufferExtensions.ReadUOffset<TInputBuffer>(buffer, offset), remainingDepth, fieldContext);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace FlatSharp.Compiler.Generated.Double4Vectors
                 unchecked
                 {
                     const int schemaByteSize = 32;
-                    var itemLocation = this.offset + ((int)index * schemaByteSize);
+                    var itemLocation = this.offset + (index * schemaByteSize);
                     return global::FlatSharp.Compiler.Generated.Double4Serializers
                         .Double4Serialization
                         .Parse<TInputBuffer>(this.buffer, itemLocation, this.remainingDepth);
@@ -276,7 +276,7 @@ namespace FlatSharp.Compiler.Generated.Double4Vectors
                 // Index 2 gives offset + 64, which is 68 bytes past the count.
                 global::FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.Count);
                 const int schemaByteSize = 32;
-                return this.offset + ((int)index * schemaByteSize);
+                return this.offset + (index * schemaByteSize);
             }
         }
 
@@ -446,7 +446,7 @@ namespace FlatSharp.Compiler.Generated.Double4Vectors
                 unchecked
                 {
                     const int schemaByteSize = 32;
-                    var itemLocation = this.offset + ((int)index * schemaByteSize);
+                    var itemLocation = this.offset + (index * schemaByteSize);
                     return this.UnsafeParseFromOffset(itemLocation);
                 }
             }
@@ -559,7 +559,7 @@ namespace FlatSharp.Compiler.Generated.Double4Vectors
                 // Index 2 gives offset + 64, which is 68 bytes past the count.
                 global::FlatSharp.Internal.VectorUtilities.CheckIndex(index, this.Count);
                 const int schemaByteSize = 32;
-                return this.offset + ((int)index * schemaByteSize);
+                return this.offset + (index * schemaByteSize);
             }
         }
 

@@ -318,7 +318,7 @@ using System.Runtime.CompilerServices;
                 int remainingItems = this.count - baseIndex;
                 if (remainingItems < (int)ChunkSize)
                 {
-                    maxCount = (int)remainingItems;
+                    maxCount = remainingItems;
                 }
 
                 int baseOffset = this.offset + (baseIndex * 64);

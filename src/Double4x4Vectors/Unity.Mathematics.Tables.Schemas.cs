@@ -73,19 +73,19 @@ namespace FlatSharp.Compiler.Generated.Double4x4Vectors
         {
             // Adding the relative offset stored in the field gives the vector's length prefix,
             // which the constructor reads first.
-            return new GeneratedVector_2b047f6ff9857c78875f7dee7f4b1dc0_Lazy<TInputBuffer>(buffer, ((int)(offset + buffer.ReadUOffset(offset))), remainingDepth, fieldContext);
+            return new GeneratedVector_2b047f6ff9857c78875f7dee7f4b1dc0_Lazy<TInputBuffer>(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.double4x4> Parse_Progressive<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer: IInputBuffer
         {
-            return new GeneratedVector_2b047f6ff9857c78875f7dee7f4b1dc0_Progressive<TInputBuffer>(buffer, ((int)(offset + buffer.ReadUOffset(offset))), remainingDepth, fieldContext);
+            return new GeneratedVector_2b047f6ff9857c78875f7dee7f4b1dc0_Progressive<TInputBuffer>(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
         internal static global::System.Collections.Generic.IList<global::Unity.Mathematics.double4x4> Parse_GreedyMutable<TInputBuffer>(TInputBuffer buffer, int offset, short remainingDepth, global::FlatSharp.Internal.TableFieldContext fieldContext) where TInputBuffer: IInputBuffer
         {
-            return new GeneratedVector_2b047f6ff9857c78875f7dee7f4b1dc0_GreedyMutable<TInputBuffer>(buffer, ((int)(offset + buffer.ReadUOffset(offset))), remainingDepth, fieldContext);
+            return new GeneratedVector_2b047f6ff9857c78875f7dee7f4b1dc0_GreedyMutable<TInputBuffer>(buffer, offset + buffer.ReadUOffset(offset), remainingDepth, fieldContext);
         }
         
         /// <summary>

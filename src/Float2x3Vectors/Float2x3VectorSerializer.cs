@@ -22,7 +22,7 @@ namespace FlatSharp.Compiler.Generated.Float2x3Vectors
             var __count = ((global::System.Collections.Generic.ICollection<Unity.Mathematics.float2x3>)(value)).Count;
             // Alignment is 4, with 24 bytes per item. The returned position is where the count
             // prefix goes, and the items start 4 bytes after it.
-            int __itemOffset = context.AllocateVector((int)4, __count, 24);
+            int __itemOffset = context.AllocateVector(4, __count, 24);
             // The field at `offset` stores a position relative to itself, which is the form the
             // Parse_* methods undo by adding it back.
             spanWriter.WriteUOffset(span, offset, __itemOffset);

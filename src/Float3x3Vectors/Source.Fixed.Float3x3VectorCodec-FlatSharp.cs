@@ -159,7 +159,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
             }
             IInputBuffer FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer {
                 get {
-                    return (IInputBuffer)buffer;
+                    return buffer;
                 }
             }
             /// <summary>
@@ -335,7 +335,7 @@ namespace FlatSharp.Compiler.Generated.Float3x3Vectors {
             }
             IInputBuffer FlatSharp.Internal.IFlatBufferDeserializedVector.InputBuffer {
                 get {
-                    return (IInputBuffer)buffer;
+                    return buffer;
                 }
             }
             int FlatSharp.Internal.IFlatBufferDeserializedVector.ItemSize {

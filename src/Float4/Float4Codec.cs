@@ -337,7 +337,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat4x2
         {
             // The uoffset at offset is relative to its own position, so adding it gives the table
             // start.
-            return new tableReader_feecd5c2b9004d05837555ad4d3b943d_Lazy<TInputBuffer>(buffer, offset + (buffer.ReadUOffset(offset)), (short)(remainingDepth));
+            return new tableReader_feecd5c2b9004d05837555ad4d3b943d_Lazy<TInputBuffer>(buffer, offset + (buffer.ReadUOffset(offset)), remainingDepth);
         }
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -347,7 +347,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat4x2
             short remainingDepth)
             where TInputBuffer : IInputBuffer
         {
-            return new tableReader_feecd5c2b9004d05837555ad4d3b943d_Progressive<TInputBuffer>(buffer, offset + (buffer.ReadUOffset(offset)), (short)(remainingDepth));
+            return new tableReader_feecd5c2b9004d05837555ad4d3b943d_Progressive<TInputBuffer>(buffer, offset + (buffer.ReadUOffset(offset)), remainingDepth);
         }
 
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
@@ -357,7 +357,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfFloat4x2
             short remainingDepth)
             where TInputBuffer : IInputBuffer
         {
-            return new tableReader_feecd5c2b9004d05837555ad4d3b943d_GreedyMutable<TInputBuffer>(buffer, offset + (buffer.ReadUOffset(offset)), (short)(remainingDepth));
+            return new tableReader_feecd5c2b9004d05837555ad4d3b943d_GreedyMutable<TInputBuffer>(buffer, offset + (buffer.ReadUOffset(offset)), remainingDepth);
         }
 
         [System.Diagnostics.DebuggerDisplayAttribute("Lazy ArrayOfFloat4x2")]

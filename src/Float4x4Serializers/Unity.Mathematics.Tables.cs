@@ -99,7 +99,7 @@ namespace FlatSharp.Compiler.Generated.Float4x4Serializers
 
             Type IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleFloat4x4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
-            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
 
             public override Unity.Mathematics.float4x4 value
             {
@@ -164,7 +164,7 @@ namespace FlatSharp.Compiler.Generated.Float4x4Serializers
 
             Type IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleFloat4x4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
-            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
 
             public override Unity.Mathematics.float4x4 value
             {

@@ -237,7 +237,7 @@ namespace FlatSharp.Compiler.Generated.Float4x4Vectors
                     // Allocates count / 32 + 1 row slots, which leaves room for a partial last
                     // row. For example, count 70 gives 3 rows, and count 64 also gives 3 rows,
                     // though the third is never reached. An empty vector still gets 1 slot.
-                    int numRows = (int)((count / 32) + 1);
+                    int numRows = (count / 32) + 1;
                     this.items = new Unity.Mathematics.float4x4[numRows][];
                 }
         

@@ -272,7 +272,7 @@ namespace FlatSharp.Compiler.Generated.Int2Vectors
                 // With integer division plus one there is always at least one row. A count of 0
                 // gives 1 row, 70 gives 3 rows (64, 6 and nothing after), and 64 also gives 3, the
                 // last never touched.
-                long rowCount = (long)(itemCount / ChunkSize) + 1;
+                long rowCount = itemCount / ChunkSize + 1;
                 // Rows stay null until first use.
                 this.items = new Unity.Mathematics.int2[rowCount][];
             }

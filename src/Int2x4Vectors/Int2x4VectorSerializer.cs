@@ -230,7 +230,7 @@ namespace FlatSharp.Compiler.Generated.Int2x4Vectors {
 
                 // Always allocates one spare row slot, e.g. 64 items give 3 rows and the third is
                 // never touched; 0 items give 1 row. Slots start null and are filled by CreateRow.
-                var rowCount = (int)(innerCount / 32) + 1;
+                var rowCount = innerCount / 32 + 1;
                 this.items = new global::Unity.Mathematics.int2x4[rowCount][];
             }
 

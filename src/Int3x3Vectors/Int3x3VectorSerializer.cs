@@ -17,7 +17,7 @@ namespace FlatSharp.Compiler.Generated.Int3x3Vectors {
             // The field at offset holds a relative offset to the vector, which is why every
             // Parse_* method adds ReadUOffset(offset) to offset before reading.
             spanWriter.WriteUOffset(span, offset, itemOffset);
-            spanWriter.WriteInt(span, (int)count, itemOffset);
+            spanWriter.WriteInt(span, count, itemOffset);
             // Skips past the 4-byte count, so itemOffset now points at item 0, and each item then
             // advances it by exactly 36.
             itemOffset += 4;

@@ -259,7 +259,7 @@ namespace FlatSharp.Compiler.Generated.RootSerializers
                 // than full chunks: 0 items give 1 slot, 70 items give 3, and 64 items also give
                 // 3, even though index 63 only reaches row 1. Slots stay null until a read touches
                 // that row.
-                var rowLength = (int)(length / 32) + 1;
+                var rowLength = length / 32 + 1;
                 this.items = new global::Unity.Mathematics.uint2x2[rowLength][];
             }
 

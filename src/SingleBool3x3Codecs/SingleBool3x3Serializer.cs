@@ -170,7 +170,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool3x3Codecs
                     global::FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleBool3x3.value");
                 }
                 
-                int __fieldAbsoluteOffset = (int)(offset + __fieldOffset);
+                int __fieldAbsoluteOffset = offset + __fieldOffset;
                 Unity.Mathematics.bool3x3 __value = FlatSharp.Compiler.Generated.Bool3x3.Bool3x3Codec.Parse<TInputBuffer>(buffer, __fieldAbsoluteOffset, remainingDepth);
                 
                 return __value;
@@ -249,7 +249,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool3x3Codecs
                     global::FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleBool3x3.value");
                 }
                 
-                int __fieldAbsoluteOffset = (int)(offset + __fieldOffset);
+                int __fieldAbsoluteOffset = offset + __fieldOffset;
                 Unity.Mathematics.bool3x3 __value = FlatSharp.Compiler.Generated.Bool3x3.Bool3x3Codec.Parse<TInputBuffer>(buffer, __fieldAbsoluteOffset, remainingDepth);
                 
                 return __value;
@@ -314,7 +314,7 @@ namespace FlatSharp.Compiler.Generated.SingleBool3x3Codecs
                     global::FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleBool3x3.value");
                 }
                 
-                int __fieldAbsoluteOffset = (int)(offset + __fieldOffset);
+                int __fieldAbsoluteOffset = offset + __fieldOffset;
                 Unity.Mathematics.bool3x3 __value = FlatSharp.Compiler.Generated.Bool3x3.Bool3x3Codec.Parse<TInputBuffer>(buffer, __fieldAbsoluteOffset, remainingDepth);
                 
                 return __value;

@@ -101,7 +101,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt2x3Tables {
             
             FlatSharp.FlatBufferDeserializationContext FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
-            FlatSharp.IInputBuffer FlatSharp.IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            FlatSharp.IInputBuffer FlatSharp.IFlatBufferDeserializedObject.InputBuffer => __buffer;
 
             /// <summary>
             /// The object is read-only and backed by the buffer, so writing it out can copy its
@@ -171,7 +171,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt2x3Tables {
             
             FlatSharp.FlatBufferDeserializationContext FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
 
-            FlatSharp.IInputBuffer FlatSharp.IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            FlatSharp.IInputBuffer FlatSharp.IFlatBufferDeserializedObject.InputBuffer => __buffer;
 
             bool FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
             

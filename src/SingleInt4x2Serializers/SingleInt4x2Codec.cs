@@ -105,7 +105,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt4x2Serializers
 
             System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(SingleInt4x2);
             FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
-            FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => __buffer;
             bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
 
             // value
@@ -174,7 +174,7 @@ namespace FlatSharp.Compiler.Generated.SingleInt4x2Serializers
 
             System.Type global::FlatSharp.IFlatBufferDeserializedObject.TableOrStructType => typeof(SingleInt4x2);
             FlatBufferDeserializationContext global::FlatSharp.IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
-            FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            FlatSharp.IInputBuffer global::FlatSharp.IFlatBufferDeserializedObject.InputBuffer => __buffer;
             bool global::FlatSharp.IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
 
             // value

@@ -120,7 +120,7 @@ OnFlatSharpDeserialized(__CtorContext);
 
             Type IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleInt4x4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
-            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
             /// <summary>
             /// These readers never change their data and keep the buffer, so the original bytes
             /// still describe the object.
@@ -199,7 +199,7 @@ OnFlatSharpDeserialized(__CtorContext);
 
             Type IFlatBufferDeserializedObject.TableOrStructType => typeof(Unity.Mathematics.Tables.SingleInt4x4);
             FlatBufferDeserializationContext IFlatBufferDeserializedObject.DeserializationContext => __CtorContext;
-            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => (IInputBuffer)__buffer;
+            IInputBuffer IFlatBufferDeserializedObject.InputBuffer => __buffer;
             bool IFlatBufferDeserializedObject.CanSerializeWithMemoryCopy => true;
 
             public override Unity.Mathematics.int4x4 value

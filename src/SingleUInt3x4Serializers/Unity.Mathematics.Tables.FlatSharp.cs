@@ -26,7 +26,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
             // matrix field offset at 4.
             Span<byte> vtableBuffer = stackalloc byte[vtableLength];
             global::Unity.Mathematics.uint3x4 __value = value.value;
-            int inlineOffset = (int)(tableOffset);
+            int inlineOffset = tableOffset;
             // tableOffset is 4-aligned, so this adds 0 here. It keeps the matrix on a 4-byte
             // boundary if the fields before it change.
             nextVariableOffset += global::FlatSharp.Internal.SerializationHelpers.GetAlignmentError(nextVariableOffset, 4);
@@ -36,7 +36,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
             // The field slot holds the matrix position relative to the table start (4 in this
             // layout). It must never be 0, since readers treat 0 as "field absent" and throw.
             spanWriter.WriteUShort(vtableBuffer, (ushort)(inlineOffset - tableOffset), 4);
-            int tableLength = (int)(nextVariableOffset - tableOffset);
+            int tableLength = nextVariableOffset - tableOffset;
             // The table reserved 55 bytes but uses only 52: a 4-byte vtable offset plus 48 bytes
             // for the twelve 4-byte matrix entries, with zero padding. The 3 unused bytes go back
             // to the context so the vtable is placed right after the table. Example: tableOffset 8
@@ -119,14 +119,14 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             static global::Unity.Mathematics.uint3x4 ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int relativeOffset = (int)vtable.OffsetOf(buffer, 0);
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
                 // A 0 in the vtable slot means the matrix was never written. Serialize here always
                 // writes it, so only data from another writer or damaged data reaches this throw.
                 if (relativeOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleUInt3x4.value");
                 }
-                int inlineOffset = (int)(offset + relativeOffset);
+                int inlineOffset = offset + relativeOffset;
                 // remainingDepth is passed on unchanged, so the nested parse keeps to the same
                 // depth limit.
                 return FlatSharp.Compiler.Generated.Uint3x4.Uint3x4Serializer.Parse(buffer, inlineOffset, remainingDepth);
@@ -180,12 +180,12 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             static global::Unity.Mathematics.uint3x4 ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int relativeOffset = (int)vtable.OffsetOf(buffer, 0);
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
                 if (relativeOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleUInt3x4.value");
                 }
-                int inlineOffset = (int)(offset + relativeOffset);
+                int inlineOffset = offset + relativeOffset;
                 return FlatSharp.Compiler.Generated.Uint3x4.Uint3x4Serializer.Parse(buffer, inlineOffset, remainingDepth);
             }
         }
@@ -226,12 +226,12 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.AggressiveInlining)]
             static global::Unity.Mathematics.uint3x4 ReadIndex0Value(TInputBuffer buffer, int offset, FlatSharp.Internal.VTable4 vtable, short remainingDepth)
             {
-                int relativeOffset = (int)vtable.OffsetOf(buffer, 0);
+                int relativeOffset = vtable.OffsetOf(buffer, 0);
                 if (relativeOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleUInt3x4.value");
                 }
-                int inlineOffset = (int)(offset + relativeOffset);
+                int inlineOffset = offset + relativeOffset;
                 return FlatSharp.Compiler.Generated.Uint3x4.Uint3x4Serializer.Parse(buffer, inlineOffset, remainingDepth);
             }
         }

@@ -149,7 +149,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt4x4Serializers
             {
                 int __offset;
             
-                int __vOffset = (int)vtable.OffsetOf(buffer, 0);
+                int __vOffset = vtable.OffsetOf(buffer, 0);
                 // A vtable offset of 0 means the field was never written. The field is required,
                 // so this is reported as invalid data.
                 if (__vOffset == 0)
@@ -218,7 +218,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt4x4Serializers
             {
                 int __offset;
             
-                int __vOffset = (int)vtable.OffsetOf(buffer, 0);
+                int __vOffset = vtable.OffsetOf(buffer, 0);
                 if (__vOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleUInt4x4.value");
@@ -276,7 +276,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt4x4Serializers
             {
                 int __offset;
             
-                int __vOffset = (int)vtable.OffsetOf(buffer, 0);
+                int __vOffset = vtable.OffsetOf(buffer, 0);
                 if (__vOffset == 0)
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.SingleUInt4x4.value");

@@ -189,7 +189,7 @@ Unity.Mathematics.uint2x4 item = value[i];
                 // Integer division plus one. For example, 70 items give 3 rows and 64 items also
                 // give 3, so the last row is never touched when count is a multiple of 32. Zero
                 // items still allocate one empty row slot.
-                int rowCount = (int)(memCount / 32) + 1;
+                int rowCount = memCount / 32 + 1;
                 this.items = new Unity.Mathematics.uint2x4[rowCount][];
             }
 
