@@ -115,8 +115,8 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x2Serializers
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool3x2.values");
                 }
-                int @zero_index370a52517caa45239f51472b13c78d5b = offset + ____indexValue;
-                return @FlatSharp.Compiler.Generated.Bool3x2VectorSerializers.Bool3x2VectorSerializer.Parse_Lazy<TInputBuffer>(buffer, @zero_index370a52517caa45239f51472b13c78d5b, remainingDepth, tableMetadata_955e1104dc4b4e6abf8f93c3c99413e4.values);
+                int @absoluteOffset = offset + ____indexValue;
+                return @FlatSharp.Compiler.Generated.Bool3x2VectorSerializers.Bool3x2VectorSerializer.Parse_Lazy<TInputBuffer>(buffer, @absoluteOffset, remainingDepth, tableMetadata_955e1104dc4b4e6abf8f93c3c99413e4.values);
             }
 
             public override System.Collections.Generic.IList<Unity.Mathematics.bool3x2> values
@@ -164,8 +164,8 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x2Serializers
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool3x2.values");
                 }
-                int @zero_index370a52517caa45239f51472b13c78d5b = offset + ____indexValue;
-                return @FlatSharp.Compiler.Generated.Bool3x2VectorSerializers.Bool3x2VectorSerializer.Parse_Progressive<TInputBuffer>(buffer, @zero_index370a52517caa45239f51472b13c78d5b, remainingDepth, tableMetadata_955e1104dc4b4e6abf8f93c3c99413e4.values);
+                int @absoluteOffset = offset + ____indexValue;
+                return @FlatSharp.Compiler.Generated.Bool3x2VectorSerializers.Bool3x2VectorSerializer.Parse_Progressive<TInputBuffer>(buffer, @absoluteOffset, remainingDepth, tableMetadata_955e1104dc4b4e6abf8f93c3c99413e4.values);
             }
 
             public override System.Collections.Generic.IList<Unity.Mathematics.bool3x2> values
@@ -214,8 +214,8 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool3x2Serializers
                 {
                     FlatSharp.Internal.FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool3x2.values");
                 }
-                int @zero_index370a52517caa45239f51472b13c78d5b = offset + ____indexValue;
-                return @FlatSharp.Compiler.Generated.Bool3x2VectorSerializers.Bool3x2VectorSerializer.Parse_GreedyMutable<TInputBuffer>(buffer, @zero_index370a52517caa45239f51472b13c78d5b, remainingDepth, tableMetadata_955e1104dc4b4e6abf8f93c3c99413e4.values);
+                int @absoluteOffset = offset + ____indexValue;
+                return @FlatSharp.Compiler.Generated.Bool3x2VectorSerializers.Bool3x2VectorSerializer.Parse_GreedyMutable<TInputBuffer>(buffer, @absoluteOffset, remainingDepth, tableMetadata_955e1104dc4b4e6abf8f93c3c99413e4.values);
             }
 
             public override System.Collections.Generic.IList<Unity.Mathematics.bool3x2> values

@@ -18,8 +18,8 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt3x4
         internal static int GetMaxSize(Unity.Mathematics.Tables.ArrayOfUInt3x4 value)
         {
             int size = 21;
-            var local3a13ed9f75864e91b3a90218953c9b08 = value.values;
-            if (local3a13ed9f75864e91b3a90218953c9b08 is not null) size += global::FlatSharp.Compiler.Generated.Uint3x4Vectors.VectorSerializer.GetMaxSize(local3a13ed9f75864e91b3a90218953c9b08);
+            var values = value.values;
+            if (values is not null) size += global::FlatSharp.Compiler.Generated.Uint3x4Vectors.VectorSerializer.GetMaxSize(values);
             return size;
         }
 
@@ -35,14 +35,14 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt3x4
             int absPos = alloc + 4;
             int vtableByteCount = 6;
             Span<byte> vtable = stackalloc byte[6];
-            var local3a13ed9f75864e91b3a90218953c9b08 = value.values;
-            int local_3a13ed9f75864e91b3a90218953c9b08_alloc = alloc;
-            if (local3a13ed9f75864e91b3a90218953c9b08 is not null)
+            var values = value.values;
+            int valuesSlot = alloc;
+            if (values is not null)
             {
                 // The vector offset field must sit on a 4-byte boundary. This adds 0 to 3 padding
                 // bytes.
                 absPos += FlatSharp.Internal.SerializationHelpers.GetAlignmentError(absPos, 4);
-                local_3a13ed9f75864e91b3a90218953c9b08_alloc = absPos;
+                valuesSlot = absPos;
                 absPos += 4;
             }
             else
@@ -53,7 +53,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt3x4
             }
             // vtable bytes 4-5 hold field 0's position relative to the table start. A value of 0
             // would mean "absent" to a reader.
-            spanWriter.WriteUShort(vtable, (ushort)(local_3a13ed9f75864e91b3a90218953c9b08_alloc - alloc), 4);
+            spanWriter.WriteUShort(vtable, (ushort)(valuesSlot - alloc), 4);
             int objectSize = absPos - alloc;
             // Returns the unused reserved bytes. If alloc is 4-aligned, padding is 0, so
             // objectSize is 8 and 3 bytes come back. This must run before FinishVTable allocates
@@ -69,9 +69,9 @@ namespace FlatSharp.Compiler.Generated.ArrayOfUInt3x4
             spanWriter.WriteInt(span, alloc - vtableOffset, alloc);
             // The slot index differs from alloc only when values was set. The vector is written
             // after the table and vtable and patched into that slot.
-            if (local_3a13ed9f75864e91b3a90218953c9b08_alloc != alloc)
+            if (valuesSlot != alloc)
             {
-                global::FlatSharp.Compiler.Generated.Uint3x4Vectors.VectorSerializer.Serialize<TSpanWriter>(spanWriter, span, local3a13ed9f75864e91b3a90218953c9b08, local_3a13ed9f75864e91b3a90218953c9b08_alloc, context);
+                global::FlatSharp.Compiler.Generated.Uint3x4Vectors.VectorSerializer.Serialize<TSpanWriter>(spanWriter, span, values, valuesSlot, context);
             }
         }
         #endregion

@@ -258,27 +258,23 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
 			}
 			{
 				global::FlatSharp.MemoryInputBuffer buffer = default;
-				global::FlatSharp.MemoryInputBuffer __local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseLazy<global::FlatSharp.MemoryInputBuffer>(__local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e, in args);
+				this.ParseLazy<global::FlatSharp.MemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ReadOnlyMemoryInputBuffer buffer = default;
-				global::FlatSharp.ReadOnlyMemoryInputBuffer __local_buffer_b62459c6e081410895c81fb3fa83e2fd = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseLazy<global::FlatSharp.ReadOnlyMemoryInputBuffer>(__local_buffer_b62459c6e081410895c81fb3fa83e2fd, in args);
+				this.ParseLazy<global::FlatSharp.ReadOnlyMemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArrayInputBuffer buffer = default;
-				global::FlatSharp.ArrayInputBuffer __local_buffer_628386981f4440ad82b50b94cab9f7ff = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseLazy<global::FlatSharp.ArrayInputBuffer>(__local_buffer_628386981f4440ad82b50b94cab9f7ff, in args);
+				this.ParseLazy<global::FlatSharp.ArrayInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArraySegmentInputBuffer buffer = default;
-				global::FlatSharp.ArraySegmentInputBuffer __local_buffer_5b83bd07321e456fa95b288954d56ce2 = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseLazy<global::FlatSharp.ArraySegmentInputBuffer>(__local_buffer_5b83bd07321e456fa95b288954d56ce2, in args);
+				this.ParseLazy<global::FlatSharp.ArraySegmentInputBuffer>(buffer, in args);
 			}
 			{
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
@@ -286,27 +282,23 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
 			}
 			{
 				global::FlatSharp.MemoryInputBuffer buffer = default;
-				global::FlatSharp.MemoryInputBuffer __local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseProgressive<global::FlatSharp.MemoryInputBuffer>(__local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e, in args);
+				this.ParseProgressive<global::FlatSharp.MemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ReadOnlyMemoryInputBuffer buffer = default;
-				global::FlatSharp.ReadOnlyMemoryInputBuffer __local_buffer_b62459c6e081410895c81fb3fa83e2fd = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseProgressive<global::FlatSharp.ReadOnlyMemoryInputBuffer>(__local_buffer_b62459c6e081410895c81fb3fa83e2fd, in args);
+				this.ParseProgressive<global::FlatSharp.ReadOnlyMemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArrayInputBuffer buffer = default;
-				global::FlatSharp.ArrayInputBuffer __local_buffer_628386981f4440ad82b50b94cab9f7ff = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseProgressive<global::FlatSharp.ArrayInputBuffer>(__local_buffer_628386981f4440ad82b50b94cab9f7ff, in args);
+				this.ParseProgressive<global::FlatSharp.ArrayInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArraySegmentInputBuffer buffer = default;
-				global::FlatSharp.ArraySegmentInputBuffer __local_buffer_5b83bd07321e456fa95b288954d56ce2 = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseProgressive<global::FlatSharp.ArraySegmentInputBuffer>(__local_buffer_5b83bd07321e456fa95b288954d56ce2, in args);
+				this.ParseProgressive<global::FlatSharp.ArraySegmentInputBuffer>(buffer, in args);
 			}
 			{
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
@@ -314,27 +306,23 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
 			}
 			{
 				global::FlatSharp.MemoryInputBuffer buffer = default;
-				global::FlatSharp.MemoryInputBuffer __local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedy<global::FlatSharp.MemoryInputBuffer>(__local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e, in args);
+				this.ParseGreedy<global::FlatSharp.MemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ReadOnlyMemoryInputBuffer buffer = default;
-				global::FlatSharp.ReadOnlyMemoryInputBuffer __local_buffer_b62459c6e081410895c81fb3fa83e2fd = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedy<global::FlatSharp.ReadOnlyMemoryInputBuffer>(__local_buffer_b62459c6e081410895c81fb3fa83e2fd, in args);
+				this.ParseGreedy<global::FlatSharp.ReadOnlyMemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArrayInputBuffer buffer = default;
-				global::FlatSharp.ArrayInputBuffer __local_buffer_628386981f4440ad82b50b94cab9f7ff = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedy<global::FlatSharp.ArrayInputBuffer>(__local_buffer_628386981f4440ad82b50b94cab9f7ff, in args);
+				this.ParseGreedy<global::FlatSharp.ArrayInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArraySegmentInputBuffer buffer = default;
-				global::FlatSharp.ArraySegmentInputBuffer __local_buffer_5b83bd07321e456fa95b288954d56ce2 = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedy<global::FlatSharp.ArraySegmentInputBuffer>(__local_buffer_5b83bd07321e456fa95b288954d56ce2, in args);
+				this.ParseGreedy<global::FlatSharp.ArraySegmentInputBuffer>(buffer, in args);
 			}
 			{
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
@@ -342,27 +330,23 @@ namespace FlatSharp.Compiler.Generated.SingleUInt3x4Serializers
 			}
 			{
 				global::FlatSharp.MemoryInputBuffer buffer = default;
-				global::FlatSharp.MemoryInputBuffer __local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedyMutable<global::FlatSharp.MemoryInputBuffer>(__local_buffer_73cec69589c44c7ba9ba5ce3a9edb31e, in args);
+				this.ParseGreedyMutable<global::FlatSharp.MemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ReadOnlyMemoryInputBuffer buffer = default;
-				global::FlatSharp.ReadOnlyMemoryInputBuffer __local_buffer_b62459c6e081410895c81fb3fa83e2fd = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedyMutable<global::FlatSharp.ReadOnlyMemoryInputBuffer>(__local_buffer_b62459c6e081410895c81fb3fa83e2fd, in args);
+				this.ParseGreedyMutable<global::FlatSharp.ReadOnlyMemoryInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArrayInputBuffer buffer = default;
-				global::FlatSharp.ArrayInputBuffer __local_buffer_628386981f4440ad82b50b94cab9f7ff = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedyMutable<global::FlatSharp.ArrayInputBuffer>(__local_buffer_628386981f4440ad82b50b94cab9f7ff, in args);
+				this.ParseGreedyMutable<global::FlatSharp.ArrayInputBuffer>(buffer, in args);
 			}
 			{
 				global::FlatSharp.ArraySegmentInputBuffer buffer = default;
-				global::FlatSharp.ArraySegmentInputBuffer __local_buffer_5b83bd07321e456fa95b288954d56ce2 = buffer;
 				FlatSharp.Internal.GeneratedSerializerParseArguments args = default;
-				this.ParseGreedyMutable<global::FlatSharp.ArraySegmentInputBuffer>(__local_buffer_5b83bd07321e456fa95b288954d56ce2, in args);
+				this.ParseGreedyMutable<global::FlatSharp.ArraySegmentInputBuffer>(buffer, in args);
 			}
 			global::FlatSharp.Internal.FSThrow.InvalidOperation_AotHelper();
 		}

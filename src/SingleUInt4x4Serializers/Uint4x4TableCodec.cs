@@ -17,9 +17,7 @@ namespace FlatSharp.Compiler.Generated.SingleUInt4x4Serializers
             // Worst case is 81 bytes: 71 for the table (4-byte vtable offset, up to 3 bytes of
             // alignment padding, 64-byte matrix), 6 for the vtable and 4 for the root offset. It
             // is fixed because the field is a fixed-size struct.
-            int @__tbl_5dd788368e39c7e8957a54919d95d66a_max_size = 81;
-            
-            return @__tbl_5dd788368e39c7e8957a54919d95d66a_max_size;
+            return 81;
         }
         
         /// <summary>
