@@ -1,6 +1,6 @@
 using FlatSharp;
 using FlatSharp.Attributes;
-using FlatSharp.Compiler.Generated.BoolVectors;
+using FlatSharp.Compiler.Generated.Bool4Vectors;
 using FlatSharp.Internal;
 using System;
 using System.Collections.Generic;
@@ -22,7 +22,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4Serialization
             {
                 // Serialize throws on a null list, so a null list here only makes the estimate
                 // smaller.
-                maxSize += BoolVectorSerializer.GetMaxSize(values);
+                maxSize += Bool4VectorSerializer.GetMaxSize(values);
             }
             return maxSize;
         }
@@ -72,7 +72,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4Serialization
             // reserved at valuesOffset.
             if (valuesOffset != tableStart)
             {
-                BoolVectorSerializer.Serialize<TSpanWriter>(spanWriter, span, values, valuesOffset, context);
+                Bool4VectorSerializer.Serialize<TSpanWriter>(spanWriter, span, values, valuesOffset, context);
             }
         }
 
@@ -155,7 +155,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4Serialization
                     FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool4.values");
                 }
                 int position = offset + fieldOffset;
-                return BoolVectorSerializer.Parse_Lazy<TInputBuffer>(buffer, position, remainingDepth, TableMetadata.values);
+                return Bool4VectorSerializer.Parse_Lazy<TInputBuffer>(buffer, position, remainingDepth, TableMetadata.values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Lazy);
@@ -227,7 +227,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4Serialization
                     FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool4.values");
                 }
                 int position = offset + fieldOffset;
-                return BoolVectorSerializer.Parse_Progressive<TInputBuffer>(buffer, position, remainingDepth, TableMetadata.values);
+                return Bool4VectorSerializer.Parse_Progressive<TInputBuffer>(buffer, position, remainingDepth, TableMetadata.values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.Progressive);
@@ -286,7 +286,7 @@ namespace FlatSharp.Compiler.Generated.ArrayOfBool4Serialization
                     FSThrow.InvalidData_RequiredPropertyNotSet("Unity.Mathematics.Tables.ArrayOfBool4.values");
                 }
                 int position = offset + fieldOffset;
-                return BoolVectorSerializer.Parse_GreedyMutable<TInputBuffer>(buffer, position, remainingDepth, TableMetadata.values);
+                return Bool4VectorSerializer.Parse_GreedyMutable<TInputBuffer>(buffer, position, remainingDepth, TableMetadata.values);
             }
 
             private static readonly FlatBufferDeserializationContext __CtorContext = new FlatBufferDeserializationContext(FlatBufferDeserializationOption.GreedyMutable);

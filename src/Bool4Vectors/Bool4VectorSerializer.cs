@@ -1,10 +1,10 @@
-namespace FlatSharp.Compiler.Generated.BoolVectors
+namespace FlatSharp.Compiler.Generated.Bool4Vectors
 {
     using System.Runtime.CompilerServices;
     using global::FlatSharp;
     using global::FlatSharp.Internal;
 
-    internal static class BoolVectorSerializer
+    internal static class Bool4VectorSerializer
     {
         internal static int GetMaxSize(global::System.Collections.Generic.IList<global::Unity.Mathematics.bool4> value)
         {
